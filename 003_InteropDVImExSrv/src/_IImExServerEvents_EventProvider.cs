@@ -113,6 +113,12 @@ namespace Interop.DVImExSrv
             }
         }
 
+        event _IImExServerEvents_ImExOutputLineEventHandler _IImExServerEvents_Event.ImExOutputLine
+        {
+            add { this.add_ImExOutputLine(value); }
+            remove { this.remove_ImExOutputLine(value); }
+        }
+
         public _IImExServerEvents_EventProvider(object container)
         {
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
@@ -124,8 +130,37 @@ namespace Interop.DVImExSrv
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Unadvises every remaining sink and releases the connection point; as a finalizer it
+        /// lets no exception escape.
+        /// </summary>
+        ~_IImExServerEvents_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        _IImExServerEvents_SinkHelper sinkHelper = (_IImExServerEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }

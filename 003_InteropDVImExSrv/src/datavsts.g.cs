@@ -14,6 +14,18 @@ namespace Interop.DVImExSrv {
     [ComVisible(false)]
     public delegate void _IImExServerEvents_ImExOutputLineEventHandler([In, MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sText, [In, ComAliasName("Interop.DVImExSrv.ImExOutputCategory")] ImExOutputCategory cat);
 
+    [ComEventInterface(typeof(_IImExServerEvents), typeof(_IImExServerEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IImExServerEvents_Event {
+        event _IImExServerEvents_ImExOutputLineEventHandler ImExOutputLine;
+    }
+
+    [CoClass(typeof(ImExServerClass))]
+    [Guid("0324DCB7-51E6-4190-859F-FCC571033930")]
+    [ComImport]
+    public interface ImExServer : IImExServer, _IImExServerEvents_Event {
+    }
+
     public enum __MIDL___MIDL_itf_ImExSrv_0001_0064_0001 {
         outImExOutput,
         outImExError,
@@ -264,6 +276,8 @@ namespace Interop.DVImExSrv {
     [ComSourceInterfaces("Interop.DVImExSrv._IImExServerEvents\0\0")]
     [ComImport]
     public class ImExServerClass : IImExServer, ImExServer, _IImExServerEvents_Event {
+        public virtual extern event _IImExServerEvents_ImExOutputLineEventHandler ImExOutputLine;
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Init([In, MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pIVelroNoObjSrv);
