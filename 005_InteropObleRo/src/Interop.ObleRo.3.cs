@@ -16,6 +16,15 @@ namespace Interop.ObleRo
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("8F095EDE-9EA7-4027-A0CF-6F3455A25D1B"), ComSourceInterfaces("Interop.ObleRo._IVelroNoObjSrvEvents\0Interop.ObleRo._IVelroNoObjSrvMultiDBEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class VelroNoObjSrvClass : IVelroNoObjSrv, VelroNoObjSrv, _IVelroNoObjSrvEvents_Event, IBOItem2, IBOItemContent, IBOItemAttrContent, IDVObjSrvImport, _IVelroNoObjSrvMultiDBEvents_Event
     {
+        public virtual extern event _IVelroNoObjSrvEvents_VelroNoBOOutputLineEventHandler VelroNoBOOutputLine;
+        public virtual extern event _IVelroNoObjSrvMultiDBEvents_MultiDBItemCreatedEventHandler MultiDBItemCreated;
+        public virtual extern event _IVelroNoObjSrvMultiDBEvents_MultiDBItemPreDeleteEventHandler MultiDBItemPreDelete;
+        public virtual extern event _IVelroNoObjSrvMultiDBEvents_MultiDBItemSavedEventHandler MultiDBItemSaved;
+        public virtual extern event _IVelroNoObjSrvMultiDBEvents_MultiDBCMItemGetEventHandler MultiDBCMItemGet;
+        public virtual extern event _IVelroNoObjSrvMultiDBEvents_MultiDBAccessStateChangedEventHandler MultiDBAccessStateChanged;
+        public virtual extern event _IVelroNoObjSrvMultiDBEvents_MultiDBWorkspaceSavedEventHandler MultiDBWorkspaceSaved;
+        public virtual extern event _IVelroNoObjSrvMultiDBEvents_MultiDBGetApplicationEventHandler MultiDBGetApplication;
+
         /// <summary>
         /// Members here are extern InternalCall, so they have no managed body: the runtime
         /// dispatches each call to the underlying COM interface. No HRESULT-preserving attribute is
@@ -491,5 +500,114 @@ namespace Interop.ObleRo
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IBOItem CreateImportItemEx([In, ComAliasName("Interop.ObleRo.BOType")] BOType BOType, [In, MarshalAs(UnmanagedType.BStr)] string bstrGUID, [In, MarshalAs(UnmanagedType.BStr)] string bstrShortName, [In, MarshalAs(UnmanagedType.Interface)] IBOItem pParentItem, [In] bool bVerifyName);
+    }
+
+    [CoClass(typeof(VelroNoObjSrvClass))]
+    [Guid("3785375F-1C33-46DD-8FBC-E91EC3D419B5")]
+    [ComImport]
+    public interface VelroNoObjSrv : IVelroNoObjSrv, _IVelroNoObjSrvEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// The members VelroNoObjSrvClass implements for IBOItemContent. The code gives no IID, so the
+    /// interface is plain, without ComImport or Guid.
+    /// </summary>
+    public interface IBOItemContent
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        object CreateContent([In, MarshalAs(UnmanagedType.BStr)] string bstrName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        object GetContentStream([In, MarshalAs(UnmanagedType.BStr)] string bstrName, [In] bool bWrite, [In] bool bCreateIfNotExist);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DeleteContent([In, MarshalAs(UnmanagedType.BStr)] string bstrName);
+        bool ReadOnly
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+    }
+
+    /// <summary>
+    /// The members VelroNoObjSrvClass implements for IBOItemAttrContent. The code gives no IID, so the
+    /// interface is plain, without ComImport or Guid.
+    /// </summary>
+    public interface IBOItemAttrContent
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_AttributeName([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup, [In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        int get_AttributeGroupCount([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_AttributeGroup([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IBOItem get_AttributeContext([In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAttribute([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup, [In, MarshalAs(UnmanagedType.BStr)] string bstrName, [In, MarshalAs(UnmanagedType.BStr)] string newValue);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAttributeByIndex([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup, [In] int index, [In, MarshalAs(UnmanagedType.BStr)] string newValue);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAttribute([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup, [In, MarshalAs(UnmanagedType.BStr)] string bstrName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAttributeByIndex([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup, [In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DeleteAttribute([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup, [In, MarshalAs(UnmanagedType.BStr)] string bstrName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DeleteAttributeByIndex([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup, [In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DeleteAllAttributes();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DeleteAttributeGroup([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DeleteAttributeContext([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveAttributes();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool AttributeExists([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup, [In, MarshalAs(UnmanagedType.BStr)] string bstrName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DeleteAttributeAllGroups([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool IsAttributeLink([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup, [In, MarshalAs(UnmanagedType.BStr)] string bstrName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAttributeLink([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup, [In, MarshalAs(UnmanagedType.BStr)] string bstrName, [In, MarshalAs(UnmanagedType.Interface)] IBOItem pLink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAttributeLinkByIndex([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup, [In] int index, [In, MarshalAs(UnmanagedType.Interface)] IBOItem pLink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IBOItem GetAttributeLink([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup, [In, MarshalAs(UnmanagedType.BStr)] string bstrName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IBOItem GetAttributeLinkByIndex([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrGroup, [In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        int get_AttributeChildGroupCount([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrParentGroup);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_AttributeChildGroup([In, MarshalAs(UnmanagedType.Interface)] IBOItem pContext, [In, MarshalAs(UnmanagedType.BStr)] string bstrParentName, [In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void UpdateFromStream();
+    }
+
+    /// <summary>
+    /// The members VelroNoObjSrvClass implements for IDVObjSrvImport. The code gives no IID, so the
+    /// interface is plain, without ComImport or Guid.
+    /// </summary>
+    public interface IDVObjSrvImport
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IBOItem CreateImportItem([In, ComAliasName("Interop.ObleRo.BOType")] BOType BOType, [In, MarshalAs(UnmanagedType.BStr)] string bstrGUID, [In, MarshalAs(UnmanagedType.BStr)] string bstrShortName, [In, MarshalAs(UnmanagedType.Interface)] IBOItem pParentItem);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IBOItem CreateImportItemByParentGUID([In, ComAliasName("Interop.ObleRo.BOType")] BOType BOType, [In, MarshalAs(UnmanagedType.BStr)] string bstrGUID, [In, MarshalAs(UnmanagedType.BStr)] string bstrShortName, [In, MarshalAs(UnmanagedType.BStr)] string bstrParentGUID);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IBOItem CreateImportItemEx([In, ComAliasName("Interop.ObleRo.BOType")] BOType BOType, [In, MarshalAs(UnmanagedType.BStr)] string bstrGUID, [In, MarshalAs(UnmanagedType.BStr)] string bstrShortName, [In, MarshalAs(UnmanagedType.Interface)] IBOItem pParentItem, [In] bool bVerifyName);
     }
 }

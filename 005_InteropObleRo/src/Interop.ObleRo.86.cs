@@ -455,6 +455,13 @@ namespace Interop.ObleRo
     [ComVisible(false)]
     public delegate void _IVelroNoObjSrvEvents_VelroNoBOOutputLineEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string sText, [In()] [ComAliasName("Interop.ObleRo.VelroNoBOOperation")] VelroNoBOOperation op, [In()] [ComAliasName("Interop.ObleRo.VelroNoBOOutputCategory")] VelroNoBOOutputCategory cat);
 
+    [ComEventInterface(typeof(_IVelroNoObjSrvEvents), typeof(_IVelroNoObjSrvEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IVelroNoObjSrvEvents_Event
+    {
+        event _IVelroNoObjSrvEvents_VelroNoBOOutputLineEventHandler VelroNoBOOutputLine;
+    }
+
     /// <summary>
     /// These are multi-database change events, raised by the server with items passed as plain
     /// IDispatch. Handlers must cast them to IBOItem themselves.
@@ -533,6 +540,25 @@ namespace Interop.ObleRo
 
     [ComVisible(false)]
     public delegate void _IVelroNoObjSrvMultiDBEvents_MultiDBWorkspaceSavedEventHandler();
+
+    [ComEventInterface(typeof(_IVelroNoObjSrvMultiDBEvents), typeof(_IVelroNoObjSrvMultiDBEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IVelroNoObjSrvMultiDBEvents_Event
+    {
+        event _IVelroNoObjSrvMultiDBEvents_MultiDBItemCreatedEventHandler MultiDBItemCreated;
+
+        event _IVelroNoObjSrvMultiDBEvents_MultiDBItemPreDeleteEventHandler MultiDBItemPreDelete;
+
+        event _IVelroNoObjSrvMultiDBEvents_MultiDBItemSavedEventHandler MultiDBItemSaved;
+
+        event _IVelroNoObjSrvMultiDBEvents_MultiDBCMItemGetEventHandler MultiDBCMItemGet;
+
+        event _IVelroNoObjSrvMultiDBEvents_MultiDBAccessStateChangedEventHandler MultiDBAccessStateChanged;
+
+        event _IVelroNoObjSrvMultiDBEvents_MultiDBWorkspaceSavedEventHandler MultiDBWorkspaceSaved;
+
+        event _IVelroNoObjSrvMultiDBEvents_MultiDBGetApplicationEventHandler MultiDBGetApplication;
+    }
     
     /// <summary>
     /// This enum holds the same single value as OSSearchFlags.eMatchCase. Both must stay equal to 1

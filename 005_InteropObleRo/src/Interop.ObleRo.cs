@@ -172,6 +172,11 @@ namespace Interop.ObleRo {
             }
         }
         
+        event _IVelroNoObjSrvEvents_VelroNoBOOutputLineEventHandler _IVelroNoObjSrvEvents_Event.VelroNoBOOutputLine {
+            add { this.add_VelroNoBOOutputLine(value); }
+            remove { this.remove_VelroNoBOOutputLine(value); }
+        }
+        
         /// <summary>
         /// The cast fails at construction time if the object is not a connection point container,
         /// rather than later on the first add.
@@ -181,8 +186,31 @@ namespace Interop.ObleRo {
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Unadvises every remaining sink and releases the connection point; as a finalizer it
+        /// lets no exception escape.
+        /// </summary>
+        ~_IVelroNoObjSrvEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _IVelroNoObjSrvEvents_SinkHelper sinkHelper = ((_IVelroNoObjSrvEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
     
@@ -255,10 +283,11 @@ namespace Interop.ObleRo {
         }
         
         /// <summary>
-        /// The server passes the value by ref and the handler receives it as out. When no handler
-        /// is set, the value comes back as the server passed it in.
+        /// The handler's out value goes back to the server. When no handler is set, the server
+        /// gets null.
         /// </summary>
-        public void MultiDBGetApplication(ref object application) {
+        public void MultiDBGetApplication(out object application) {
+            application = null;
             if ((this.m_MultiDBGetApplicationDelegate != null)) {
                 this.m_MultiDBGetApplicationDelegate(out application);
             }
@@ -763,6 +792,41 @@ namespace Interop.ObleRo {
             }
         }
         
+        event _IVelroNoObjSrvMultiDBEvents_MultiDBItemCreatedEventHandler _IVelroNoObjSrvMultiDBEvents_Event.MultiDBItemCreated {
+            add { this.add_MultiDBItemCreated(value); }
+            remove { this.remove_MultiDBItemCreated(value); }
+        }
+        
+        event _IVelroNoObjSrvMultiDBEvents_MultiDBItemPreDeleteEventHandler _IVelroNoObjSrvMultiDBEvents_Event.MultiDBItemPreDelete {
+            add { this.add_MultiDBItemPreDelete(value); }
+            remove { this.remove_MultiDBItemPreDelete(value); }
+        }
+        
+        event _IVelroNoObjSrvMultiDBEvents_MultiDBItemSavedEventHandler _IVelroNoObjSrvMultiDBEvents_Event.MultiDBItemSaved {
+            add { this.add_MultiDBItemSaved(value); }
+            remove { this.remove_MultiDBItemSaved(value); }
+        }
+        
+        event _IVelroNoObjSrvMultiDBEvents_MultiDBCMItemGetEventHandler _IVelroNoObjSrvMultiDBEvents_Event.MultiDBCMItemGet {
+            add { this.add_MultiDBCMItemGet(value); }
+            remove { this.remove_MultiDBCMItemGet(value); }
+        }
+        
+        event _IVelroNoObjSrvMultiDBEvents_MultiDBAccessStateChangedEventHandler _IVelroNoObjSrvMultiDBEvents_Event.MultiDBAccessStateChanged {
+            add { this.add_MultiDBAccessStateChanged(value); }
+            remove { this.remove_MultiDBAccessStateChanged(value); }
+        }
+        
+        event _IVelroNoObjSrvMultiDBEvents_MultiDBWorkspaceSavedEventHandler _IVelroNoObjSrvMultiDBEvents_Event.MultiDBWorkspaceSaved {
+            add { this.add_MultiDBWorkspaceSaved(value); }
+            remove { this.remove_MultiDBWorkspaceSaved(value); }
+        }
+        
+        event _IVelroNoObjSrvMultiDBEvents_MultiDBGetApplicationEventHandler _IVelroNoObjSrvMultiDBEvents_Event.MultiDBGetApplication {
+            add { this.add_MultiDBGetApplication(value); }
+            remove { this.remove_MultiDBGetApplication(value); }
+        }
+        
         /// <summary>
         /// The cast throws here if the object is not a connection point container.
         /// </summary>
@@ -771,8 +835,31 @@ namespace Interop.ObleRo {
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Unadvises every remaining sink and releases the connection point; as a finalizer it
+        /// lets no exception escape.
+        /// </summary>
+        ~_IVelroNoObjSrvMultiDBEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _IVelroNoObjSrvMultiDBEvents_SinkHelper sinkHelper = ((_IVelroNoObjSrvMultiDBEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
     

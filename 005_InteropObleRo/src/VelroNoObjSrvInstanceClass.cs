@@ -38,4 +38,11 @@ namespace Interop.ObleRo
         public virtual extern object UnmarshalInterface(
             [System.Runtime.InteropServices.In] int lInterfaceID);
     }
+
+    [System.Runtime.InteropServices.CoClass(typeof(VelroNoObjSrvInstanceClass))]
+    [System.Runtime.InteropServices.Guid("F5ED4BD7-E1A5-4725-9A23-00BAEE26A2CF")]
+    [System.Runtime.InteropServices.ComImport]
+    public interface VelroNoObjSrvInstance : IBOInstance
+    {
+    }
 }
