@@ -4,7 +4,6 @@ namespace Interop.DVGenAPILib
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
 
     /// <summary>
     /// COM interface for a mode declaration group prototype. The shared IGenItem members come

@@ -392,58 +392,6 @@ namespace Interop.DVGenAPILib {
     }
 
     /// <summary>
-    /// A set of values marshaled as VARIANT (UnmanagedType.Struct). Unlike the other sets it does
-    /// not derive from IEnumerable and declares no enumerator, so iterating it means looping over
-    /// Count with the indexer. Add, Remove and Contains take an object that is converted to a
-    /// VARIANT, so the kinds of values accepted depend on the native side.
-    /// </summary>
-    [Guid("8EF75553-C315-40CD-898A-AAEB8C0DA7CF")]
-    [TypeLibType(4160)]
-    [ComImport()]
-    public interface IVARIANTSet
-    {
-        /// <summary>
-        /// Read-only property of IVARIANTSet.Count
-        /// </summary>
-        [DispId(1)]
-        int Count { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] get; }
-
-        /// <summary>
-        /// Read-only property of IVARIANTSet.Item
-        /// </summary>
-        [DispId(0)]
-        object this[[In()] int lIndex] { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0)] [return: MarshalAs(UnmanagedType.Struct)] get; }
-
-        /// <summary>
-        /// Function of IVARIANTSet.Clear
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(2)]
-        void Clear();
-
-        /// <summary>
-        /// Function of IVARIANTSet.Add
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(3)]
-        void Add([In()] [MarshalAs(UnmanagedType.Struct)] object Item);
-
-        /// <summary>
-        /// Function of IVARIANTSet.Remove
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(4)]
-        void Remove([In()] [MarshalAs(UnmanagedType.Struct)] object Item);
-
-        /// <summary>
-        /// Function of IVARIANTSet.Contains
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(5)]
-        bool Contains([In()] [MarshalAs(UnmanagedType.Struct)] object Item);
-    }
-
-    /// <summary>
     /// Enum of possible variant coding versions
     /// 
     /// </summary>
@@ -520,6 +468,17 @@ namespace Interop.DVGenAPILib {
     /// </summary>
     [ComVisible(false)]
     public delegate void _IGenServiceAPIEvents_GenOutputLineEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string sText, [In()] [ComAliasName("Interop.DVGenAPILib.GenOutputCategory")] GenOutputCategory cat);
+
+    /// <summary>
+    /// Event interface for _IGenServiceAPIEvents: adding a handler creates the EventProvider,
+    /// which advises a sink on the server's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_IGenServiceAPIEvents), typeof(_IGenServiceAPIEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IGenServiceAPIEvents_Event
+    {
+        event _IGenServiceAPIEvents_GenOutputLineEventHandler GenOutputLine;
+    }
 
     /// <summary>
     /// Enumeration of integer constants defining the genericly provided profiles of endtoend protection 

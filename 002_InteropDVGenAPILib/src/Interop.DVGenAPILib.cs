@@ -70,6 +70,12 @@ namespace Interop.DVGenAPILib
             }
         }
 
+        event _IGenServiceAPIEvents_GenOutputLineEventHandler _IGenServiceAPIEvents_Event.GenOutputLine
+        {
+            add { this.add_GenOutputLine(value); }
+            remove { this.remove_GenOutputLine(value); }
+        }
+
         /// <summary>
         /// The cast throws InvalidCastException if the object is not a connection point container.
         /// Connecting is deferred until the first subscription.
@@ -103,6 +109,33 @@ namespace Interop.DVGenAPILib
             // garbage collector from running it a second time.
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Unadvises every remaining sink and releases the connection point; as a finalizer it
+        /// lets no exception escape.
+        /// </summary>
+        ~_IGenServiceAPIEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < count; i++)
+                        {
+                            _IGenServiceAPIEvents_SinkHelper helper = (_IGenServiceAPIEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
         }
 
         /// <summary>
@@ -509,6 +542,16 @@ namespace Interop.DVGenAPILib
         a2lGenVersion_151 = 0,
         a2lGenVersion_160 = 1
     }
+
+    /// <summary>
+    /// The coclass interface of GenAPIInstanceClass: it carries the IID of its default interface,
+    /// IAPIInstance.
+    /// </summary>
+    [ComImport, Guid("C7E77263-6018-4116-9C22-52099309BBC0"), CoClass(typeof(GenAPIInstanceClass))]
+    public interface GenAPIInstance : IAPIInstance
+    {
+    }
+
     /// <summary>
     /// This is a COM class imported from the type library, so calling new on it activates the COM
     /// object registered under this CLSID. The extern members have no managed body; each call is

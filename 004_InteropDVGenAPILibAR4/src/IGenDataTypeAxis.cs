@@ -46,7 +46,7 @@ namespace Interop.DVGenAPILibAR4
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenType")]
-        Interop.DVGenAPILibAR4.GenType Type
+        Interop.DVGenAPILib.GenType Type
         {
             [System.Runtime.InteropServices.DispIdAttribute(3)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenType")]
@@ -99,7 +99,7 @@ namespace Interop.DVGenAPILibAR4
         /// rather than reference equality.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        Interop.DVGenAPILibAR4.IGenItemContent Content
+        Interop.DVGenAPILib.IGenItemContent Content
         {
             [System.Runtime.InteropServices.DispIdAttribute(10)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -108,7 +108,7 @@ namespace Interop.DVGenAPILibAR4
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(12)]
-        Interop.DVGenAPILibAR4.IGenItemAttrContent AttributeContent
+        Interop.DVGenAPILib.IGenItemAttrContent AttributeContent
         {
             [System.Runtime.InteropServices.DispIdAttribute(12)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -117,7 +117,7 @@ namespace Interop.DVGenAPILibAR4
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(13)]
-        Interop.DVGenAPILibAR4.IGenItemSet GenericAttributes
+        Interop.DVGenAPILib.IGenItemSet GenericAttributes
         {
             [System.Runtime.InteropServices.DispIdAttribute(13)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -126,7 +126,7 @@ namespace Interop.DVGenAPILibAR4
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        Interop.DVGenAPILibAR4.IGenItemSet GenericAttributeDefinitions
+        Interop.DVGenAPILib.IGenItemSet GenericAttributeDefinitions
         {
             [System.Runtime.InteropServices.DispIdAttribute(14)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -159,7 +159,7 @@ namespace Interop.DVGenAPILibAR4
         [return: System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenAttrDefValueType")]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        Interop.DVGenAPILibAR4.GenAttrDefValueType get_GenericAttrValueTypeByName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
+        Interop.DVGenAPILib.GenAttrDefValueType get_GenericAttrValueTypeByName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
         
         /// <summary>
         /// This answers whether two wrappers refer to the same model item on the native side. Use
@@ -197,7 +197,7 @@ namespace Interop.DVGenAPILibAR4
         
         [System.Runtime.InteropServices.DispIdAttribute(41)]
         [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenDataTypeCharacteristic")]
-        Interop.DVGenAPILibAR4.GenDataTypeCharacteristic DataTypeCharacteristic
+        Interop.DVGenAPILib.GenDataTypeCharacteristic DataTypeCharacteristic
         {
             [System.Runtime.InteropServices.DispIdAttribute(41)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenDataTypeCharacteristic")]
@@ -212,7 +212,7 @@ namespace Interop.DVGenAPILibAR4
         [System.Runtime.InteropServices.DispIdAttribute(42)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        Interop.DVGenAPILibAR4.IGenItemSet GetReferencingConstants();
+        Interop.DVGenAPILib.IGenItemSet GetReferencingConstants();
         
         /// <summary>
         /// InvalidValue is only meaningful when this flag is true.
@@ -283,7 +283,7 @@ namespace Interop.DVGenAPILibAR4
         
         [System.Runtime.InteropServices.DispIdAttribute(50)]
         [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenBaseTypeEncoding")]
-        Interop.DVGenAPILibAR4.GenBaseTypeEncoding BaseTypeEncoding
+        Interop.DVGenAPILib.GenBaseTypeEncoding BaseTypeEncoding
         {
             [System.Runtime.InteropServices.DispIdAttribute(50)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenBaseTypeEncoding")]
@@ -293,7 +293,7 @@ namespace Interop.DVGenAPILibAR4
         
         [System.Runtime.InteropServices.DispIdAttribute(51)]
         [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuMethodCategory")]
-        Interop.DVGenAPILibAR4.GenCompuMethodCategory CompuMethodCategory_AR4
+        Interop.DVGenAPILib.GenCompuMethodCategory CompuMethodCategory_AR4
         {
             [System.Runtime.InteropServices.DispIdAttribute(51)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuMethodCategory")]
@@ -310,23 +310,23 @@ namespace Interop.DVGenAPILibAR4
         [System.Runtime.InteropServices.DispIdAttribute(60)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        string GetUpperLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0000);
+        string GetUpperLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0000);
         
         [System.Runtime.InteropServices.DispIdAttribute(61)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        string GetLowerLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0001);
+        string GetLowerLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0001);
         
         /// <summary>
         /// True means the limit value itself belongs to the allowed range.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(62)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetUpperLimitClosed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0002);
+        bool GetUpperLimitClosed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0002);
         
         [System.Runtime.InteropServices.DispIdAttribute(63)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetLowerLimitClosed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0003);
+        bool GetLowerLimitClosed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0003);
         
         /// <summary>
         /// When this is true, the boundary on that side is unbounded, and the string from
@@ -334,11 +334,11 @@ namespace Interop.DVGenAPILibAR4
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(64)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetUpperInfinity([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0004);
+        bool GetUpperInfinity([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0004);
         
         [System.Runtime.InteropServices.DispIdAttribute(65)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetLowerInfinity([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0005);
+        bool GetLowerInfinity([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0005);
         
         /// <summary>
         /// The factor and offset values below matter only when this returns true for the same
@@ -346,7 +346,7 @@ namespace Interop.DVGenAPILibAR4
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(66)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetUseScaling([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0006);
+        bool GetUseScaling([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0006);
         
         /// <summary>
         /// Factor and offset describe a linear conversion between raw and physical values for the
@@ -355,11 +355,11 @@ namespace Interop.DVGenAPILibAR4
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(67)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        double GetFactor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0007);
+        double GetFactor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0007);
         
         [System.Runtime.InteropServices.DispIdAttribute(68)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        double GetOffset([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0008);
+        double GetOffset([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0008);
         
         /// <summary>
         /// The unit factor and unit offset convert between the unit and its base unit, separately
@@ -367,21 +367,21 @@ namespace Interop.DVGenAPILibAR4
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(69)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        double GetUnitFactor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0009);
+        double GetUnitFactor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0009);
         
         [System.Runtime.InteropServices.DispIdAttribute(70)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        double GetUnitOffset([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0010);
+        double GetUnitOffset([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0010);
         
         [System.Runtime.InteropServices.DispIdAttribute(71)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        string GetUnitDisplay([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0011);
+        string GetUnitDisplay([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0011);
         
         [System.Runtime.InteropServices.DispIdAttribute(72)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        string GetUnitName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0012);
+        string GetUnitName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0012);
         
         /// <summary>
         /// This is the scaling-specific counterpart of GetUpperLimit, and it also comes back as
@@ -390,28 +390,28 @@ namespace Interop.DVGenAPILibAR4
         [System.Runtime.InteropServices.DispIdAttribute(73)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        string GetScalingUpperLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0013);
+        string GetScalingUpperLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0013);
         
         [System.Runtime.InteropServices.DispIdAttribute(74)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        string GetScalingLowerLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0014);
+        string GetScalingLowerLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0014);
         
         [System.Runtime.InteropServices.DispIdAttribute(75)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetScalingUpperLimitClosed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0015);
+        bool GetScalingUpperLimitClosed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0015);
         
         [System.Runtime.InteropServices.DispIdAttribute(76)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetScalingLowerLimitClosed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0016);
+        bool GetScalingLowerLimitClosed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0016);
         
         [System.Runtime.InteropServices.DispIdAttribute(77)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetScalingUpperInfinity([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0017);
+        bool GetScalingUpperInfinity([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0017);
         
         [System.Runtime.InteropServices.DispIdAttribute(78)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetScalingLowerInfinity([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0018);
+        bool GetScalingLowerInfinity([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeAxis0018);
         
         /// <summary>
         /// The returned object is itself a data type, so the same scaling and limit getters apply
@@ -462,7 +462,7 @@ namespace Interop.DVGenAPILibAR4
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(83)]
         [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCalibrationAccess")]
-        Interop.DVGenAPILibAR4.GenCalibrationAccess CalibrationAccess
+        Interop.DVGenAPILib.GenCalibrationAccess CalibrationAccess
         {
             [System.Runtime.InteropServices.DispIdAttribute(83)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVGenAPILibAR4.GenCalibrationAccess")]

@@ -26,7 +26,7 @@ namespace Interop.DVGenAPILibAR4
         new string Name { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] get; }
         [ComAliasName("Interop.DVGenAPILibAR4.GenType")]
         [DispId(3)]
-        new Interop.DVGenAPILibAR4.GenType Type { [return: ComAliasName("Interop.DVGenAPILibAR4.GenType")] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] get; }
+        new Interop.DVGenAPILib.GenType Type { [return: ComAliasName("Interop.DVGenAPILibAR4.GenType")] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] get; }
         [DispId(5)]
         new string ShortName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(5)] get; }
         [DispId(6)]
@@ -60,7 +60,7 @@ namespace Interop.DVGenAPILibAR4
         [SpecialName]
         [DispId(16)]
         [return: ComAliasName("Interop.DVGenAPILibAR4.GenAttrDefValueType")]
-        new Interop.DVGenAPILibAR4.GenAttrDefValueType get_GenericAttrValueTypeByName([In] [MarshalAs(UnmanagedType.BStr)] string bstrAttributeName);
+        new Interop.DVGenAPILib.GenAttrDefValueType get_GenericAttrValueTypeByName([In] [MarshalAs(UnmanagedType.BStr)] string bstrAttributeName);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(23)]
         new bool IsItemEqual([In] [MarshalAs(UnmanagedType.Interface)] Interop.DVGenAPILibAR4.IGenItem pIGenItem);
@@ -77,7 +77,7 @@ namespace Interop.DVGenAPILibAR4
         string BaseType { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(40)] get; }
         [DispId(41)]
         [ComAliasName("Interop.DVGenAPILibAR4.GenDataTypeCharacteristic")]
-        Interop.DVGenAPILibAR4.GenDataTypeCharacteristic DataTypeCharacteristic { [return: ComAliasName("Interop.DVGenAPILibAR4.GenDataTypeCharacteristic")] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(41)] get; }
+        Interop.DVGenAPILib.GenDataTypeCharacteristic DataTypeCharacteristic { [return: ComAliasName("Interop.DVGenAPILibAR4.GenDataTypeCharacteristic")] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(41)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(42)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -105,10 +105,10 @@ namespace Interop.DVGenAPILibAR4
         string NativeTypeQualifier { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(49)] get; }
         [ComAliasName("Interop.DVGenAPILibAR4.GenBaseTypeEncoding")]
         [DispId(50)]
-        Interop.DVGenAPILibAR4.GenBaseTypeEncoding BaseTypeEncoding { [return: ComAliasName("Interop.DVGenAPILibAR4.GenBaseTypeEncoding")] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(50)] get; }
+        Interop.DVGenAPILib.GenBaseTypeEncoding BaseTypeEncoding { [return: ComAliasName("Interop.DVGenAPILibAR4.GenBaseTypeEncoding")] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(50)] get; }
         [ComAliasName("Interop.DVGenAPILibAR4.GenCompuMethodCategory")]
         [DispId(51)]
-        Interop.DVGenAPILibAR4.GenCompuMethodCategory CompuMethodCategory_AR4 { [return: ComAliasName("Interop.DVGenAPILibAR4.GenCompuMethodCategory")] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(51)] get; }
+        Interop.DVGenAPILib.GenCompuMethodCategory CompuMethodCategory_AR4 { [return: ComAliasName("Interop.DVGenAPILibAR4.GenCompuMethodCategory")] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(51)] get; }
         /// <summary>
         /// The limits come as BStr strings rather than numbers, so values outside the range of int
         /// or double pass through unchanged. The Closed flags below say whether each bound itself

@@ -37,7 +37,7 @@ namespace Interop.DVGenAPILibAR4
         }
         [DispId(3)]
         [ComAliasName("Interop.DVGenAPILibAR4.GenType")]
-        Interop.DVGenAPILibAR4.GenType Type
+        Interop.DVGenAPILib.GenType Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(3)]
@@ -85,7 +85,7 @@ namespace Interop.DVGenAPILibAR4
         /// since the native reference lives until the wrapper is collected.
         /// </summary>
         [DispId(10)]
-        Interop.DVGenAPILibAR4.IGenItemContent Content
+        Interop.DVGenAPILib.IGenItemContent Content
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(10)]
@@ -93,7 +93,7 @@ namespace Interop.DVGenAPILibAR4
             get;
         }
         [DispId(12)]
-        Interop.DVGenAPILibAR4.IGenItemAttrContent AttributeContent
+        Interop.DVGenAPILib.IGenItemAttrContent AttributeContent
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(12)]
@@ -101,7 +101,7 @@ namespace Interop.DVGenAPILibAR4
             get;
         }
         [DispId(13)]
-        Interop.DVGenAPILibAR4.IGenItemSet GenericAttributes
+        Interop.DVGenAPILib.IGenItemSet GenericAttributes
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(13)]
@@ -109,7 +109,7 @@ namespace Interop.DVGenAPILibAR4
             get;
         }
         [DispId(14)]
-        Interop.DVGenAPILibAR4.IGenItemSet GenericAttributeDefinitions
+        Interop.DVGenAPILib.IGenItemSet GenericAttributeDefinitions
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(14)]
@@ -140,7 +140,7 @@ namespace Interop.DVGenAPILibAR4
         [SpecialName]
         [DispId(16)]
         [return: ComAliasName("Interop.DVGenAPILibAR4.GenAttrDefValueType")]
-        Interop.DVGenAPILibAR4.GenAttrDefValueType get_GenericAttrValueTypeByName([In][MarshalAs(UnmanagedType.BStr)] string bstrAttributeName);
+        Interop.DVGenAPILib.GenAttrDefValueType get_GenericAttrValueTypeByName([In][MarshalAs(UnmanagedType.BStr)] string bstrAttributeName);
         /// <summary>
         /// Compares through the native object, taking any IGenItem, so two distinct runtime
         /// callable wrappers can be compared without relying on .NET reference equality.
@@ -172,7 +172,7 @@ namespace Interop.DVGenAPILibAR4
         /// IGenItem set repeated above.
         /// </summary>
         [DispId(40)]
-        Interop.DVGenAPILibAR4.IGenModeDeclarationGroup ModeDeclarationGroup
+        Interop.DVGenAPILib.IGenModeDeclarationGroup ModeDeclarationGroup
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(40)]
@@ -209,7 +209,7 @@ namespace Interop.DVGenAPILibAR4
         }
         [DispId(3)]
         [ComAliasName("Interop.DVGenAPILibAR4.GenType")]
-        Interop.DVGenAPILibAR4.GenType Type
+        Interop.DVGenAPILib.GenType Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(3)]
@@ -248,7 +248,7 @@ namespace Interop.DVGenAPILibAR4
             get;
         }
         [DispId(10)]
-        Interop.DVGenAPILibAR4.IGenItemContent Content
+        Interop.DVGenAPILib.IGenItemContent Content
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(10)]
@@ -256,7 +256,7 @@ namespace Interop.DVGenAPILibAR4
             get;
         }
         [DispId(12)]
-        Interop.DVGenAPILibAR4.IGenItemAttrContent AttributeContent
+        Interop.DVGenAPILib.IGenItemAttrContent AttributeContent
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(12)]
@@ -264,7 +264,7 @@ namespace Interop.DVGenAPILibAR4
             get;
         }
         [DispId(13)]
-        Interop.DVGenAPILibAR4.IGenItemSet GenericAttributes
+        Interop.DVGenAPILib.IGenItemSet GenericAttributes
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(13)]
@@ -272,7 +272,7 @@ namespace Interop.DVGenAPILibAR4
             get;
         }
         [DispId(14)]
-        Interop.DVGenAPILibAR4.IGenItemSet GenericAttributeDefinitions
+        Interop.DVGenAPILib.IGenItemSet GenericAttributeDefinitions
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(14)]
@@ -292,7 +292,7 @@ namespace Interop.DVGenAPILibAR4
         [SpecialName]
         [DispId(16)]
         [return: ComAliasName("Interop.DVGenAPILibAR4.GenAttrDefValueType")]
-        Interop.DVGenAPILibAR4.GenAttrDefValueType get_GenericAttrValueTypeByName([In][MarshalAs(UnmanagedType.BStr)] string bstrAttributeName);
+        Interop.DVGenAPILib.GenAttrDefValueType get_GenericAttrValueTypeByName([In][MarshalAs(UnmanagedType.BStr)] string bstrAttributeName);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(23)]
         bool IsItemEqual([In][MarshalAs(UnmanagedType.Interface)] Interop.DVGenAPILibAR4.IGenItem pIGenItem);
@@ -324,7 +324,7 @@ namespace Interop.DVGenAPILibAR4
             get;
         }
         [DispId(41)]
-        Interop.DVGenAPILibAR4.IGenModeDeclaration ModeDeclaration
+        Interop.DVGenAPILib.IGenModeDeclaration ModeDeclaration
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(41)]
@@ -369,7 +369,7 @@ namespace Interop.DVGenAPILibAR4
         }
         [DispId(3)]
         [ComAliasName("Interop.DVGenAPILibAR4.GenType")]
-        Interop.DVGenAPILibAR4.GenType Type
+        Interop.DVGenAPILib.GenType Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(3)]
@@ -408,7 +408,7 @@ namespace Interop.DVGenAPILibAR4
             get;
         }
         [DispId(10)]
-        Interop.DVGenAPILibAR4.IGenItemContent Content
+        Interop.DVGenAPILib.IGenItemContent Content
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(10)]
@@ -416,7 +416,7 @@ namespace Interop.DVGenAPILibAR4
             get;
         }
         [DispId(12)]
-        Interop.DVGenAPILibAR4.IGenItemAttrContent AttributeContent
+        Interop.DVGenAPILib.IGenItemAttrContent AttributeContent
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(12)]
@@ -424,7 +424,7 @@ namespace Interop.DVGenAPILibAR4
             get;
         }
         [DispId(13)]
-        Interop.DVGenAPILibAR4.IGenItemSet GenericAttributes
+        Interop.DVGenAPILib.IGenItemSet GenericAttributes
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(13)]
@@ -432,7 +432,7 @@ namespace Interop.DVGenAPILibAR4
             get;
         }
         [DispId(14)]
-        Interop.DVGenAPILibAR4.IGenItemSet GenericAttributeDefinitions
+        Interop.DVGenAPILib.IGenItemSet GenericAttributeDefinitions
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(14)]
@@ -452,7 +452,7 @@ namespace Interop.DVGenAPILibAR4
         [SpecialName]
         [DispId(16)]
         [return: ComAliasName("Interop.DVGenAPILibAR4.GenAttrDefValueType")]
-        Interop.DVGenAPILibAR4.GenAttrDefValueType get_GenericAttrValueTypeByName([In][MarshalAs(UnmanagedType.BStr)] string bstrAttributeName);
+        Interop.DVGenAPILib.GenAttrDefValueType get_GenericAttrValueTypeByName([In][MarshalAs(UnmanagedType.BStr)] string bstrAttributeName);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(23)]
         bool IsItemEqual([In][MarshalAs(UnmanagedType.Interface)] Interop.DVGenAPILibAR4.IGenItem pIGenItem);
@@ -480,7 +480,7 @@ namespace Interop.DVGenAPILibAR4
             get;
         }
         [DispId(41)]
-        Interop.DVGenAPILibAR4.IGenComponentType ComponentType
+        Interop.DVGenAPILib.IGenComponentType ComponentType
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(41)]
@@ -564,7 +564,7 @@ namespace Interop.DVGenAPILibAR4
         /// </summary>
         [DispId(50)]
         [ComAliasName("Interop.DVGenAPILibAR4.GenConnectivity")]
-        Interop.DVGenAPILibAR4.GenConnectivity PortConnectivity
+        Interop.DVGenAPILib.GenConnectivity PortConnectivity
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(50)]
@@ -586,6 +586,6 @@ namespace Interop.DVGenAPILibAR4
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(52)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Interop.DVGenAPILibAR4.IGenItemSet GetModeDeclarationGroupReceiverPorts();
+        Interop.DVGenAPILib.IGenItemSet GetModeDeclarationGroupReceiverPorts();
     }
 }

@@ -42,7 +42,7 @@ namespace Interop.DVGenAPILibAR4 {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenType")]
-        Interop.DVGenAPILibAR4.GenType Type {
+        Interop.DVGenAPILib.GenType Type {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(3)]
             [return: System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenType")]
@@ -88,7 +88,7 @@ namespace Interop.DVGenAPILibAR4 {
         /// over a COM reference that stays alive until the wrapper is collected or released.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        Interop.DVGenAPILibAR4.IGenItemContent Content {
+        Interop.DVGenAPILib.IGenItemContent Content {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(10)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -96,7 +96,7 @@ namespace Interop.DVGenAPILibAR4 {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(12)]
-        Interop.DVGenAPILibAR4.IGenItemAttrContent AttributeContent {
+        Interop.DVGenAPILib.IGenItemAttrContent AttributeContent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(12)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -108,7 +108,7 @@ namespace Interop.DVGenAPILibAR4 {
         /// DispIds, 13 and 14. Keep both in place.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(13)]
-        Interop.DVGenAPILibAR4.IGenItemSet GenericAttributes {
+        Interop.DVGenAPILib.IGenItemSet GenericAttributes {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(13)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -116,7 +116,7 @@ namespace Interop.DVGenAPILibAR4 {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        Interop.DVGenAPILibAR4.IGenItemSet GenericAttributeDefinitions {
+        Interop.DVGenAPILib.IGenItemSet GenericAttributeDefinitions {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(14)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -146,7 +146,7 @@ namespace Interop.DVGenAPILibAR4 {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         [return: System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenAttrDefValueType")]
-        Interop.DVGenAPILibAR4.GenAttrDefValueType get_GenericAttrValueTypeByName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
+        Interop.DVGenAPILib.GenAttrDefValueType get_GenericAttrValueTypeByName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
         
         /// <summary>
         /// The argument is passed as a COM interface pointer of the base item interface. Any
@@ -184,7 +184,7 @@ namespace Interop.DVGenAPILibAR4 {
         
         [System.Runtime.InteropServices.DispIdAttribute(41)]
         [System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenDataTypeCharacteristic")]
-        Interop.DVGenAPILibAR4.GenDataTypeCharacteristic DataTypeCharacteristic {
+        Interop.DVGenAPILib.GenDataTypeCharacteristic DataTypeCharacteristic {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(41)]
             [return: System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenDataTypeCharacteristic")]
@@ -198,7 +198,7 @@ namespace Interop.DVGenAPILibAR4 {
         [System.Runtime.InteropServices.DispIdAttribute(42)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVGenAPILibAR4.IGenItemSet GetReferencingConstants();
+        Interop.DVGenAPILib.IGenItemSet GetReferencingConstants();
         
         /// <summary>
         /// From the names, this flag and InvalidValue work as a pair. InvalidValue is a string and
@@ -262,7 +262,7 @@ namespace Interop.DVGenAPILibAR4 {
         
         [System.Runtime.InteropServices.DispIdAttribute(50)]
         [System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenBaseTypeEncoding")]
-        Interop.DVGenAPILibAR4.GenBaseTypeEncoding BaseTypeEncoding {
+        Interop.DVGenAPILib.GenBaseTypeEncoding BaseTypeEncoding {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(50)]
             [return: System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenBaseTypeEncoding")]
@@ -274,7 +274,7 @@ namespace Interop.DVGenAPILibAR4 {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(51)]
         [System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuMethodCategory")]
-        Interop.DVGenAPILibAR4.GenCompuMethodCategory CompuMethodCategory_AR4 {
+        Interop.DVGenAPILib.GenCompuMethodCategory CompuMethodCategory_AR4 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(51)]
             [return: System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuMethodCategory")]
@@ -316,7 +316,7 @@ namespace Interop.DVGenAPILibAR4 {
         
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenType")]
-        Interop.DVGenAPILibAR4.GenType Type {
+        Interop.DVGenAPILib.GenType Type {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(3)]
             [return: System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenType")]
@@ -355,7 +355,7 @@ namespace Interop.DVGenAPILibAR4 {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        Interop.DVGenAPILibAR4.IGenItemContent Content {
+        Interop.DVGenAPILib.IGenItemContent Content {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(10)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -363,7 +363,7 @@ namespace Interop.DVGenAPILibAR4 {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(12)]
-        Interop.DVGenAPILibAR4.IGenItemAttrContent AttributeContent {
+        Interop.DVGenAPILib.IGenItemAttrContent AttributeContent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(12)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -371,7 +371,7 @@ namespace Interop.DVGenAPILibAR4 {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(13)]
-        Interop.DVGenAPILibAR4.IGenItemSet GenericAttributes {
+        Interop.DVGenAPILib.IGenItemSet GenericAttributes {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(13)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -379,7 +379,7 @@ namespace Interop.DVGenAPILibAR4 {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        Interop.DVGenAPILibAR4.IGenItemSet GenericAttributeDefinitions {
+        Interop.DVGenAPILib.IGenItemSet GenericAttributeDefinitions {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(14)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -407,7 +407,7 @@ namespace Interop.DVGenAPILibAR4 {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         [return: System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenAttrDefValueType")]
-        Interop.DVGenAPILibAR4.GenAttrDefValueType get_GenericAttrValueTypeByName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
+        Interop.DVGenAPILib.GenAttrDefValueType get_GenericAttrValueTypeByName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
         
         [System.Runtime.InteropServices.DispIdAttribute(23)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -438,7 +438,7 @@ namespace Interop.DVGenAPILibAR4 {
         
         [System.Runtime.InteropServices.DispIdAttribute(41)]
         [System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenDataTypeCharacteristic")]
-        Interop.DVGenAPILibAR4.GenDataTypeCharacteristic DataTypeCharacteristic {
+        Interop.DVGenAPILib.GenDataTypeCharacteristic DataTypeCharacteristic {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(41)]
             [return: System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenDataTypeCharacteristic")]
@@ -448,7 +448,7 @@ namespace Interop.DVGenAPILibAR4 {
         [System.Runtime.InteropServices.DispIdAttribute(42)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVGenAPILibAR4.IGenItemSet GetReferencingConstants();
+        Interop.DVGenAPILib.IGenItemSet GetReferencingConstants();
         
         [System.Runtime.InteropServices.DispIdAttribute(43)]
         bool UseInvalidValue {
@@ -505,7 +505,7 @@ namespace Interop.DVGenAPILibAR4 {
         
         [System.Runtime.InteropServices.DispIdAttribute(50)]
         [System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenBaseTypeEncoding")]
-        Interop.DVGenAPILibAR4.GenBaseTypeEncoding BaseTypeEncoding {
+        Interop.DVGenAPILib.GenBaseTypeEncoding BaseTypeEncoding {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(50)]
             [return: System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenBaseTypeEncoding")]
@@ -514,7 +514,7 @@ namespace Interop.DVGenAPILibAR4 {
         
         [System.Runtime.InteropServices.DispIdAttribute(51)]
         [System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuMethodCategory")]
-        Interop.DVGenAPILibAR4.GenCompuMethodCategory CompuMethodCategory_AR4 {
+        Interop.DVGenAPILib.GenCompuMethodCategory CompuMethodCategory_AR4 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(51)]
             [return: System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuMethodCategory")]
@@ -552,7 +552,7 @@ namespace Interop.DVGenAPILibAR4 {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(62)]
         [System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenSizeSemantic")]
-        Interop.DVGenAPILibAR4.GenSizeSemantic SizeSemantic {
+        Interop.DVGenAPILib.GenSizeSemantic SizeSemantic {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(62)]
             [return: System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenSizeSemantic")]
@@ -561,7 +561,7 @@ namespace Interop.DVGenAPILibAR4 {
         
         [System.Runtime.InteropServices.DispIdAttribute(63)]
         [System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenDynArraySizeProfile")]
-        Interop.DVGenAPILibAR4.GenDynArraySizeProfile DynamicArraySizeProfile {
+        Interop.DVGenAPILib.GenDynArraySizeProfile DynamicArraySizeProfile {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(63)]
             [return: System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenDynArraySizeProfile")]
@@ -570,7 +570,7 @@ namespace Interop.DVGenAPILibAR4 {
         
         [System.Runtime.InteropServices.DispIdAttribute(64)]
         [System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenDynArraySizeHandling")]
-        Interop.DVGenAPILibAR4.GenDynArraySizeHandling DynamicArraySizeHandling {
+        Interop.DVGenAPILib.GenDynArraySizeHandling DynamicArraySizeHandling {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(64)]
             [return: System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenDynArraySizeHandling")]

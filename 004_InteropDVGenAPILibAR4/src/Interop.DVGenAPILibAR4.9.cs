@@ -39,7 +39,7 @@ namespace Interop.DVGenAPILibAR4 {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(3)]
         [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenType")]
-        Interop.DVGenAPILibAR4.GenType Type {
+        Interop.DVGenAPILib.GenType Type {
             [global::System.Runtime.InteropServices.DispIdAttribute(3)]
             [return: global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenType")]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -82,7 +82,7 @@ namespace Interop.DVGenAPILibAR4 {
         /// holds a COM reference until it is collected or released with Marshal.ReleaseComObject.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(10)]
-        Interop.DVGenAPILibAR4.IGenItemContent Content {
+        Interop.DVGenAPILib.IGenItemContent Content {
             [global::System.Runtime.InteropServices.DispIdAttribute(10)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -90,7 +90,7 @@ namespace Interop.DVGenAPILibAR4 {
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(12)]
-        Interop.DVGenAPILibAR4.IGenItemAttrContent AttributeContent {
+        Interop.DVGenAPILib.IGenItemAttrContent AttributeContent {
             [global::System.Runtime.InteropServices.DispIdAttribute(12)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -98,7 +98,7 @@ namespace Interop.DVGenAPILibAR4 {
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(13)]
-        Interop.DVGenAPILibAR4.IGenItemSet GenericAttributes {
+        Interop.DVGenAPILib.IGenItemSet GenericAttributes {
             [global::System.Runtime.InteropServices.DispIdAttribute(13)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -106,7 +106,7 @@ namespace Interop.DVGenAPILibAR4 {
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(14)]
-        Interop.DVGenAPILibAR4.IGenItemSet GenericAttributeDefinitions {
+        Interop.DVGenAPILib.IGenItemSet GenericAttributeDefinitions {
             [global::System.Runtime.InteropServices.DispIdAttribute(14)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -136,7 +136,7 @@ namespace Interop.DVGenAPILibAR4 {
         [return: global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenAttrDefValueType")]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
-        Interop.DVGenAPILibAR4.GenAttrDefValueType get_GenericAttrValueTypeByName([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
+        Interop.DVGenAPILib.GenAttrDefValueType get_GenericAttrValueTypeByName([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
         
         /// <summary>
         /// Equality is decided by the COM object and not by managed reference equality. Two
@@ -171,7 +171,7 @@ namespace Interop.DVGenAPILibAR4 {
         
         [global::System.Runtime.InteropServices.DispIdAttribute(41)]
         [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenDataTypeCharacteristic")]
-        Interop.DVGenAPILibAR4.GenDataTypeCharacteristic DataTypeCharacteristic {
+        Interop.DVGenAPILib.GenDataTypeCharacteristic DataTypeCharacteristic {
             [global::System.Runtime.InteropServices.DispIdAttribute(41)]
             [return: global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenDataTypeCharacteristic")]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -186,7 +186,7 @@ namespace Interop.DVGenAPILibAR4 {
         [global::System.Runtime.InteropServices.DispIdAttribute(42)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        Interop.DVGenAPILibAR4.IGenItemSet GetReferencingConstants();
+        Interop.DVGenAPILib.IGenItemSet GetReferencingConstants();
         
         /// <summary>
         /// Read together with InvalidValue. The string returned there applies only when this flag
@@ -251,7 +251,7 @@ namespace Interop.DVGenAPILibAR4 {
         
         [global::System.Runtime.InteropServices.DispIdAttribute(50)]
         [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenBaseTypeEncoding")]
-        Interop.DVGenAPILibAR4.GenBaseTypeEncoding BaseTypeEncoding {
+        Interop.DVGenAPILib.GenBaseTypeEncoding BaseTypeEncoding {
             [global::System.Runtime.InteropServices.DispIdAttribute(50)]
             [return: global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenBaseTypeEncoding")]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -260,7 +260,7 @@ namespace Interop.DVGenAPILibAR4 {
         
         [global::System.Runtime.InteropServices.DispIdAttribute(51)]
         [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuMethodCategory")]
-        Interop.DVGenAPILibAR4.GenCompuMethodCategory CompuMethodCategory_AR4 {
+        Interop.DVGenAPILib.GenCompuMethodCategory CompuMethodCategory_AR4 {
             [global::System.Runtime.InteropServices.DispIdAttribute(51)]
             [return: global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuMethodCategory")]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -275,7 +275,7 @@ namespace Interop.DVGenAPILibAR4 {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(60)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetUseScaling([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40000);
+        bool GetUseScaling([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40000);
         
         /// <summary>
         /// Read the factor together with GetUseScaling for the same direction. These doubles are
@@ -283,11 +283,11 @@ namespace Interop.DVGenAPILibAR4 {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(61)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        double GetFactor([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40001);
+        double GetFactor([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40001);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(62)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        double GetOffset([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40002);
+        double GetOffset([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40002);
         
         /// <summary>
         /// Unit factor and offset are separate from the scaling factor and offset above, and each
@@ -295,21 +295,21 @@ namespace Interop.DVGenAPILibAR4 {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(63)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        double GetUnitFactor([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40003);
+        double GetUnitFactor([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40003);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(64)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        double GetUnitOffset([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40004);
+        double GetUnitOffset([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40004);
         
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(65)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        string GetUnitDisplay([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40005);
+        string GetUnitDisplay([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40005);
         
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(66)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        string GetUnitName([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40006);
+        string GetUnitName([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40006);
         
         /// <summary>
         /// The limits come back as strings, not numbers, so parsing and culture handling are left
@@ -318,12 +318,12 @@ namespace Interop.DVGenAPILibAR4 {
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(67)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        string GetScalingUpperLimit([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40007);
+        string GetScalingUpperLimit([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40007);
         
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(68)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        string GetScalingLowerLimit([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40008);
+        string GetScalingLowerLimit([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40008);
         
         /// <summary>
         /// True means the bound value itself belongs to the range. It is only meaningful when the
@@ -331,11 +331,11 @@ namespace Interop.DVGenAPILibAR4 {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(69)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetScalingUpperLimitClosed([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40009);
+        bool GetScalingUpperLimitClosed([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40009);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(70)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetScalingLowerLimitClosed([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40010);
+        bool GetScalingLowerLimitClosed([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40010);
         
         /// <summary>
         /// When this returns true, the side is unbounded and the limit string for that side should
@@ -343,11 +343,11 @@ namespace Interop.DVGenAPILibAR4 {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(71)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetScalingUpperInfinity([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40011);
+        bool GetScalingUpperInfinity([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40011);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(72)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool GetScalingLowerInfinity([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40012);
+        bool GetScalingLowerInfinity([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40012);
         
         /// <summary>
         /// Size of the string type, whose meaning depends on SizeSemantic. The same number can
@@ -362,7 +362,7 @@ namespace Interop.DVGenAPILibAR4 {
         
         [global::System.Runtime.InteropServices.DispIdAttribute(74)]
         [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenSizeSemantic")]
-        Interop.DVGenAPILibAR4.GenSizeSemantic SizeSemantic {
+        Interop.DVGenAPILib.GenSizeSemantic SizeSemantic {
             [global::System.Runtime.InteropServices.DispIdAttribute(74)]
             [return: global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenSizeSemantic")]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -387,6 +387,6 @@ namespace Interop.DVGenAPILibAR4 {
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(76)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        string GetDefaultValue([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILibAR4.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40013);
+        string GetDefaultValue([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("Interop.DVGenAPILibAR4.GenCompuScaleDirection")] Interop.DVGenAPILib.GenCompuScaleDirection __MIDL__IGenDataTypeStringApp40013);
     }
 }
