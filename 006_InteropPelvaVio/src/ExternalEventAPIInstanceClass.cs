@@ -8,6 +8,17 @@ namespace Interop.PelvaVio
 	/// </summary>
 
 	/// <summary>
+	/// Interface ExternalEventAPIInstance
+	/// GUID: C7E77263-6018-4116-9C22-52099309BBC0
+	/// </summary>
+	[CoClass(typeof(ExternalEventAPIInstanceClass))]
+	[Guid("C7E77263-6018-4116-9C22-52099309BBC0")]
+	[ComImport()]
+	public interface ExternalEventAPIInstance : IAPIInstance
+	{
+	}
+
+	/// <summary>
 	/// Class ExternalEventAPIInstanceClass
 	/// Guid: 09F01070-DBC0-4EC7-AD94-9D0041707EA9
 	/// </summary>

@@ -8,6 +8,27 @@ namespace Interop.PelvaVio
 	/// Contains Wrapper class(es) for the Interface(s) originally defined in COM.
 	/// </summary>
 
+	/// <summary>
+	/// Interface _IConsistencyMsgReported
+	/// GUID: D6920374-E246-4653-8BBA-43BE99420A39
+	/// </summary>
+	[Guid("D6920374-E246-4653-8BBA-43BE99420A39")]
+	[ComImport()]
+	public interface _IConsistencyMsgReported
+	{
+		void ConsistencyMsgReported([In] int lMsgID, [In, ComAliasName("Interop.PelvaVio.EEAPIConsistencyMsgType")]EEAPIConsistencyMsgType msgType, [In, ComAliasName("Interop.PelvaVio.EEAPIConsistencyMsgSeverity")]EEAPIConsistencyMsgSeverity msgSeverity, [In] int refBOType, [In, MarshalAs(UnmanagedType.BStr)]string bstrRefGUID, [In] int lRefVersion, [In] int contextBOType, [In, MarshalAs(UnmanagedType.BStr)]string bstrContextGUID, [In] int lContextVersion, [In, MarshalAs(UnmanagedType.BStr)]string bstrMessage, [In, MarshalAs(UnmanagedType.BStr)]string bstrDescription, [In, MarshalAs(UnmanagedType.BStr)]string bstrHelp);
+	}
+
+	[ComVisible(false)]
+	public delegate void _IConsistencyMsgReported_ConsistencyMsgReportedEventHandler([In] int lMsgID, [In, ComAliasName("Interop.PelvaVio.EEAPIConsistencyMsgType")]EEAPIConsistencyMsgType msgType, [In, ComAliasName("Interop.PelvaVio.EEAPIConsistencyMsgSeverity")]EEAPIConsistencyMsgSeverity msgSeverity, [In] int refBOType, [In, MarshalAs(UnmanagedType.BStr)]string bstrRefGUID, [In] int lRefVersion, [In] int contextBOType, [In, MarshalAs(UnmanagedType.BStr)]string bstrContextGUID, [In] int lContextVersion, [In, MarshalAs(UnmanagedType.BStr)]string bstrMessage, [In, MarshalAs(UnmanagedType.BStr)]string bstrDescription, [In, MarshalAs(UnmanagedType.BStr)]string bstrHelp);
+
+	[ComEventInterface(typeof(_IConsistencyMsgReported), typeof(_IConsistencyMsgReported_EventProvider))]
+	[ComVisible(false)]
+	public interface _IConsistencyMsgReported_Event
+	{
+		event _IConsistencyMsgReported_ConsistencyMsgReportedEventHandler ConsistencyMsgReported;
+	}
+
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed class _IConsistencyMsgReported_SinkHelper : _IConsistencyMsgReported
@@ -118,6 +139,12 @@ namespace Interop.PelvaVio
 			finally { if (lockTaken) Monitor.Exit(this); }
 		}
 
+		event _IConsistencyMsgReported_ConsistencyMsgReportedEventHandler _IConsistencyMsgReported_Event.ConsistencyMsgReported
+		{
+			add { add_ConsistencyMsgReported(value); }
+			remove { remove_ConsistencyMsgReported(value); }
+		}
+
 		/// <summary>
 		/// Finds the connection point for the event interface. The GUID is built from a fixed byte
 		/// table.
@@ -149,8 +176,35 @@ namespace Interop.PelvaVio
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Unadvises every remaining sink and releases the connection point; as a finalizer it
+		/// lets no exception escape.
+		/// </summary>
+		~_IConsistencyMsgReported_EventProvider()
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint != null)
+				{
+					int numSinkHelpers = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < numSinkHelpers; i++)
+					{
+						Interop.PelvaVio._IConsistencyMsgReported_SinkHelper oSink = (Interop.PelvaVio._IConsistencyMsgReported_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally { if (lockTaken) Monitor.Exit(this); }
 		}
 		#endregion
 
