@@ -93,7 +93,7 @@ namespace Interop.DVModelServiceAPILib
         /// this[...] with a BOType, while late-bound clients see the name ChildItems.
         /// </summary>
         [System.Runtime.CompilerServices.IndexerNameAttribute("ChildItems")]
-        new Interop.DVModelServiceAPILib.IBOItemSet this[
+        new Interop.ObleRo.IBOItemSet this[
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVModelServiceAPILib.BOType")] Interop.DVModelServiceAPILib.BOType BOType] {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -102,7 +102,7 @@ namespace Interop.DVModelServiceAPILib
             get;
         }
         
-        new Interop.DVModelServiceAPILib.IBOItem ParentItem
+        new Interop.ObleRo.IBOItem ParentItem
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -119,7 +119,7 @@ namespace Interop.DVModelServiceAPILib
         /// Config and ParentConfig are read-only. They are derived from where the item sits in the
         /// hierarchy, while ParentItem can be set.
         /// </summary>
-        new Interop.DVModelServiceAPILib.IBOItem Config
+        new Interop.ObleRo.IBOItem Config
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -127,7 +127,7 @@ namespace Interop.DVModelServiceAPILib
             get;
         }
         
-        new Interop.DVModelServiceAPILib.IBOItem ParentConfig
+        new Interop.ObleRo.IBOItem ParentConfig
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -142,22 +142,22 @@ namespace Interop.DVModelServiceAPILib
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(13)]
-        new Interop.DVModelServiceAPILib.IBOItemSet GetLinkedItems(string bstrSubListName, Interop.DVModelServiceAPILib.BOType BOType);
+        new Interop.ObleRo.IBOItemSet GetLinkedItems(string bstrSubListName, Interop.DVModelServiceAPILib.BOType BOType);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        new Interop.DVModelServiceAPILib.IBOItemSet GetContainerItems(string bstrSubListName, Interop.DVModelServiceAPILib.BOType BOType);
+        new Interop.ObleRo.IBOItemSet GetContainerItems(string bstrSubListName, Interop.DVModelServiceAPILib.BOType BOType);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        new Interop.DVModelServiceAPILib.IBOItemSet GetLinkedConfigs(string bstrSubListName, Interop.DVModelServiceAPILib.BOType BOType);
+        new Interop.ObleRo.IBOItemSet GetLinkedConfigs(string bstrSubListName, Interop.DVModelServiceAPILib.BOType BOType);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(16)]
-        new Interop.DVModelServiceAPILib.IBOItemSet GetContainerConfigs(string bstrSubListName, Interop.DVModelServiceAPILib.BOType BOType);
+        new Interop.ObleRo.IBOItemSet GetContainerConfigs(string bstrSubListName, Interop.DVModelServiceAPILib.BOType BOType);
         
         new string Description
         {
@@ -191,7 +191,7 @@ namespace Interop.DVModelServiceAPILib
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(20)]
-        new Interop.DVModelServiceAPILib.IBOItem GetChildItemByName(Interop.DVModelServiceAPILib.BOType BOType, string bstrShortName);
+        new Interop.ObleRo.IBOItem GetChildItemByName(Interop.DVModelServiceAPILib.BOType BOType, string bstrShortName);
         
         /// <summary>
         /// A true value here means the native model treats the item as read-only, so setters and
@@ -244,12 +244,12 @@ namespace Interop.DVModelServiceAPILib
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(26)]
-        new void SetLinkAttribute(string bstrAttributeName, Interop.DVModelServiceAPILib.IBOItem pNewItemVal);
+        new void SetLinkAttribute(string bstrAttributeName, Interop.ObleRo.IBOItem pNewItemVal);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(27)]
-        new Interop.DVModelServiceAPILib.IBOItem GetLinkAttribute(string bstrAttributeName);
+        new Interop.ObleRo.IBOItem GetLinkAttribute(string bstrAttributeName);
         
         /// <summary>
         /// The GUID is passed as a string in the same form that the GUID property returns.
@@ -257,7 +257,7 @@ namespace Interop.DVModelServiceAPILib
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(28)]
-        new Interop.DVModelServiceAPILib.IBOItem GetItemByGUID(string bstrGUID);
+        new Interop.ObleRo.IBOItem GetItemByGUID(string bstrGUID);
         
         /// <summary>
         /// The dispatch ids jump from 29 to 31 around this member. Late-bound callers use these
@@ -295,12 +295,12 @@ namespace Interop.DVModelServiceAPILib
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(34)]
-        new Interop.DVModelServiceAPILib.IBOItemSet GetReferencingItems();
+        new Interop.ObleRo.IBOItemSet GetReferencingItems();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(35)]
-        new Interop.DVModelServiceAPILib.IBOItemSet GetReferencedItems();
+        new Interop.ObleRo.IBOItemSet GetReferencedItems();
         
         new string LongName
         {
@@ -329,7 +329,7 @@ namespace Interop.DVModelServiceAPILib
             get;
         }
         
-        new Interop.DVModelServiceAPILib.IBOItem RootItem
+        new Interop.ObleRo.IBOItem RootItem
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -374,7 +374,7 @@ namespace Interop.DVModelServiceAPILib
         /// The data type is an interface reference. The getter returns a runtime callable wrapper,
         /// and the setter passes the caller's COM object through.
         /// </summary>
-        Interop.DVModelServiceAPILib.IDataType DataType
+        Interop.ObleRo.IDataType DataType
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -391,7 +391,7 @@ namespace Interop.DVModelServiceAPILib
         /// This is read-only because the owning operation is fixed by where the argument sits in
         /// the model, not by this property.
         /// </summary>
-        Interop.DVModelServiceAPILib.IOperationPrototype OperationPrototype
+        Interop.ObleRo.IOperationPrototype OperationPrototype
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]

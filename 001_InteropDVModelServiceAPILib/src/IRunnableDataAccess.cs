@@ -15,7 +15,7 @@ namespace Interop.DVModelServiceAPILib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("61B4BD23-E321-4537-A53D-C8E875FEC5C4")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    public interface IRunnableDataAccess : Interop.DVModelServiceAPILib.IPortAccess {
+    public interface IRunnableDataAccess : Interop.ObleRo.IPortAccess {
         
         /// <summary>
         /// For a ComImport interface, the runtime builds vtable slots only from the members
@@ -93,14 +93,14 @@ namespace Interop.DVModelServiceAPILib
         /// </summary>
         [System.Runtime.CompilerServices.IndexerNameAttribute("ChildItems")]
         [System.Runtime.InteropServices.DispIdAttribute(9)]
-        Interop.DVModelServiceAPILib.IBOItemSet this[[System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVModelServiceAPILib.BOType")] [System.Runtime.InteropServices.In()] Interop.DVModelServiceAPILib.BOType BOType] {
+        Interop.ObleRo.IBOItemSet this[[System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVModelServiceAPILib.BOType")] [System.Runtime.InteropServices.In()] Interop.DVModelServiceAPILib.BOType BOType] {
             [System.Runtime.InteropServices.DispIdAttribute(9)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        Interop.DVModelServiceAPILib.IBOItem ParentItem {
+        Interop.ObleRo.IBOItem ParentItem {
             [System.Runtime.InteropServices.DispIdAttribute(10)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -111,14 +111,14 @@ namespace Interop.DVModelServiceAPILib
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        Interop.DVModelServiceAPILib.IBOItem Config {
+        Interop.ObleRo.IBOItem Config {
             [System.Runtime.InteropServices.DispIdAttribute(11)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(12)]
-        Interop.DVModelServiceAPILib.IBOItem ParentConfig {
+        Interop.ObleRo.IBOItem ParentConfig {
             [System.Runtime.InteropServices.DispIdAttribute(12)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -131,19 +131,19 @@ namespace Interop.DVModelServiceAPILib
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IBOItemSet GetLinkedItems([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVModelServiceAPILib.BOType")] [System.Runtime.InteropServices.In()] Interop.DVModelServiceAPILib.BOType BOType);
+        Interop.ObleRo.IBOItemSet GetLinkedItems([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVModelServiceAPILib.BOType")] [System.Runtime.InteropServices.In()] Interop.DVModelServiceAPILib.BOType BOType);
         
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IBOItemSet GetContainerItems([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVModelServiceAPILib.BOType")] [System.Runtime.InteropServices.In()] Interop.DVModelServiceAPILib.BOType BOType);
+        Interop.ObleRo.IBOItemSet GetContainerItems([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVModelServiceAPILib.BOType")] [System.Runtime.InteropServices.In()] Interop.DVModelServiceAPILib.BOType BOType);
         
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IBOItemSet GetLinkedConfigs([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVModelServiceAPILib.BOType")] [System.Runtime.InteropServices.In()] Interop.DVModelServiceAPILib.BOType BOType);
+        Interop.ObleRo.IBOItemSet GetLinkedConfigs([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVModelServiceAPILib.BOType")] [System.Runtime.InteropServices.In()] Interop.DVModelServiceAPILib.BOType BOType);
         
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IBOItemSet GetContainerConfigs([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVModelServiceAPILib.BOType")] [System.Runtime.InteropServices.In()] Interop.DVModelServiceAPILib.BOType BOType);
+        Interop.ObleRo.IBOItemSet GetContainerConfigs([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVModelServiceAPILib.BOType")] [System.Runtime.InteropServices.In()] Interop.DVModelServiceAPILib.BOType BOType);
         
         [System.Runtime.InteropServices.DispIdAttribute(17)]
         string Description {
@@ -168,7 +168,7 @@ namespace Interop.DVModelServiceAPILib
         
         [System.Runtime.InteropServices.DispIdAttribute(20)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IBOItem GetChildItemByName([System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVModelServiceAPILib.BOType")] [System.Runtime.InteropServices.In()] Interop.DVModelServiceAPILib.BOType BOType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrShortName);
+        Interop.ObleRo.IBOItem GetChildItemByName([System.Runtime.InteropServices.ComAliasNameAttribute("Interop.DVModelServiceAPILib.BOType")] [System.Runtime.InteropServices.In()] Interop.DVModelServiceAPILib.BOType BOType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrShortName);
         
         [System.Runtime.InteropServices.DispIdAttribute(21)]
         bool ReadOnly {
@@ -202,15 +202,15 @@ namespace Interop.DVModelServiceAPILib
         /// read them back, not GetAttribute.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(26)]
-        void SetLinkAttribute([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IBOItem pNewItemVal);
+        void SetLinkAttribute([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IBOItem pNewItemVal);
         
         [System.Runtime.InteropServices.DispIdAttribute(27)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IBOItem GetLinkAttribute([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
+        Interop.ObleRo.IBOItem GetLinkAttribute([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
         
         [System.Runtime.InteropServices.DispIdAttribute(28)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IBOItem GetItemByGUID([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrGUID);
+        Interop.ObleRo.IBOItem GetItemByGUID([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrGUID);
         
         /// <summary>
         /// All five values come back through out parameters in one call. Their order matches the
@@ -239,11 +239,11 @@ namespace Interop.DVModelServiceAPILib
         
         [System.Runtime.InteropServices.DispIdAttribute(34)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IBOItemSet GetReferencingItems();
+        Interop.ObleRo.IBOItemSet GetReferencingItems();
 
         [System.Runtime.InteropServices.DispIdAttribute(35)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IBOItemSet GetReferencedItems();
+        Interop.ObleRo.IBOItemSet GetReferencedItems();
         
         [System.Runtime.InteropServices.DispIdAttribute(36)]
         string LongName {
@@ -269,7 +269,7 @@ namespace Interop.DVModelServiceAPILib
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(39)]
-        Interop.DVModelServiceAPILib.IBOItem RootItem {
+        Interop.ObleRo.IBOItem RootItem {
             [System.Runtime.InteropServices.DispIdAttribute(39)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -291,7 +291,7 @@ namespace Interop.DVModelServiceAPILib
         /// an In parameter.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(41)]
-        Interop.DVModelServiceAPILib.IPortPrototype PortPrototype {
+        Interop.ObleRo.IPortPrototype PortPrototype {
             [System.Runtime.InteropServices.DispIdAttribute(41)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
                 get;
@@ -305,7 +305,7 @@ namespace Interop.DVModelServiceAPILib
         /// DispIds jump from 41 to 50, as the component defines them. Keep the numbers as shown.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(50)]
-        Interop.DVModelServiceAPILib.IDataElementPrototype DataElementPrototype {
+        Interop.ObleRo.IDataElementPrototype DataElementPrototype {
             [System.Runtime.InteropServices.DispIdAttribute(50)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
                 get;
@@ -405,7 +405,7 @@ namespace Interop.DVModelServiceAPILib
         /// </summary>
         [System.Runtime.InteropServices.DispId(59)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IBOItemSet GetWaitPoints();
+        Interop.ObleRo.IBOItemSet GetWaitPoints();
         
         [System.Runtime.InteropServices.DispIdAttribute(60)]
         void DeleteWaitPoint([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IRunnableDataAccess ptrRunnableDataAccess);

@@ -169,17 +169,17 @@ namespace Interop.DVModelServiceAPILib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IMSECUSWComponentPrototypeInfoSet GetTopLevelComponentPrototypeInfo([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject pIECUP);
+        Interop.DVModelServiceAPILib.IMSECUSWComponentPrototypeInfoSet GetTopLevelComponentPrototypeInfo([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IECUProject pIECUP);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IMSECUSWComponentPrototypeInfoSet GetAtomicComponentPrototypeInfoOfHierarchy([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject pIECUP);
+        Interop.DVModelServiceAPILib.IMSECUSWComponentPrototypeInfoSet GetAtomicComponentPrototypeInfoOfHierarchy([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IECUProject pIECUP);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IMSItemSet GetCommunicationInstances([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject pIECUP);
+        Interop.DVModelServiceAPILib.IMSItemSet GetCommunicationInstances([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IECUProject pIECUP);
 
         /// <summary>
         /// Both out sets are assigned by the callee. A failing HRESULT surfaces as a COMException
@@ -187,12 +187,12 @@ namespace Interop.DVModelServiceAPILib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
-        void GetCommunicationInstancesWithDataRoutings([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject pIECUP, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSCommunicationInstanceSet, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSECUDataRoutingSet);
+        void GetCommunicationInstancesWithDataRoutings([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IECUProject pIECUP, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSCommunicationInstanceSet, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSECUDataRoutingSet);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IComponentType GetComponentTypeOfTopLevelComponentPrototype([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject pIECUP, [In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IComponentPrototype pIComponentPrototype);
+        Interop.ObleRo.IComponentType GetComponentTypeOfTopLevelComponentPrototype([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IECUProject pIECUP, [In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IComponentPrototype pIComponentPrototype);
 
         /// <summary>
         /// Returns two separate sets through out parameters, one for data mappings and one for com
@@ -200,29 +200,29 @@ namespace Interop.DVModelServiceAPILib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
-        void GetECUDataMappingInfo([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject pIECUP, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSECUDataMappingSet, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSComMappingSet);
+        void GetECUDataMappingInfo([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IECUProject pIECUP, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSECUDataMappingSet, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSComMappingSet);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(13)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IMSItemSet GetECUServiceMappingInfo([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject pIECUP);
+        Interop.DVModelServiceAPILib.IMSItemSet GetECUServiceMappingInfo([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IECUProject pIECUP);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(14)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IMSServiceMappingItem CreateServiceMappingItem([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject pIECUP);
+        Interop.DVModelServiceAPILib.IMSServiceMappingItem CreateServiceMappingItem([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IECUProject pIECUP);
 
         /// <summary>
         /// Takes a component prototype rather than a project, unlike most members here.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
-        bool IsServiceComponentUtilized([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IComponentPrototype pIComponentPrototype);
+        bool IsServiceComponentUtilized([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IComponentPrototype pIComponentPrototype);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(16)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IMSSignalToNetworkSignalsContainer GetSignalToNetworkSignalsContainer([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject pIECUP);
+        Interop.DVModelServiceAPILib.IMSSignalToNetworkSignalsContainer GetSignalToNetworkSignalsContainer([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IECUProject pIECUP);
 
         /// <summary>
         /// ECU-based counterpart of GetSignalToNetworkSignalsContainer. It takes an IECU instead of
@@ -231,7 +231,7 @@ namespace Interop.DVModelServiceAPILib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(17)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IMSSignalToNetworkSignalsContainer GetSignalToNetworkSignalsContainerFromECU([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECU pIECU);
+        Interop.DVModelServiceAPILib.IMSSignalToNetworkSignalsContainer GetSignalToNetworkSignalsContainerFromECU([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IECU pIECU);
 
         /// <summary>
         /// Same out-parameter shape and order as GetCommunicationInstancesWithDataRoutings.
@@ -239,7 +239,7 @@ namespace Interop.DVModelServiceAPILib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(18)]
-        void GetCommunicationInstancesWithDataRoutingsIncompleteSADataMapping([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject pIECUP, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSCommunicationInstanceSet, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSECUDataRoutingSet);
+        void GetCommunicationInstancesWithDataRoutingsIncompleteSADataMapping([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IECUProject pIECUP, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSCommunicationInstanceSet, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSECUDataRoutingSet);
 
         /// <summary>
         /// lHierarchyLevel is passed by value as a 32-bit int. The callee alone decides how it
@@ -247,12 +247,12 @@ namespace Interop.DVModelServiceAPILib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(19)]
-        void GetCommunicationInstancesWithDataRoutingsUpToHierarchyLevel([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject pIECUP, [In()] int lHierarchyLevel, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSCommunicationInstanceSet, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSECUDataRoutingSet);
+        void GetCommunicationInstancesWithDataRoutingsUpToHierarchyLevel([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IECUProject pIECUP, [In()] int lHierarchyLevel, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSCommunicationInstanceSet, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSECUDataRoutingSet);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(20)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IMSECUSWComponentPrototypeInfoSet GetLeafCompositionPrototypeInfoOfHierarchy([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject pIECUProject);
+        Interop.DVModelServiceAPILib.IMSECUSWComponentPrototypeInfoSet GetLeafCompositionPrototypeInfoOfHierarchy([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IECUProject pIECUProject);
 
         /// <summary>
         /// The single result set comes back as an out parameter rather than a return value. It
@@ -260,7 +260,7 @@ namespace Interop.DVModelServiceAPILib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(21)]
-        void GetECUE2EProtectionInfo([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject pIECUP, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppMSECUE2EProtectionSet);
+        void GetECUE2EProtectionInfo([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IECUProject pIECUP, [MarshalAs(UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppMSECUE2EProtectionSet);
     }
     # endregion
 
@@ -297,7 +297,7 @@ namespace Interop.DVModelServiceAPILib
         }
 
         [DispId(12)]
-        Interop.DVModelServiceAPILib.IBOItem ContextItem
+        Interop.ObleRo.IBOItem ContextItem
         {
             [DispId(12)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -306,7 +306,7 @@ namespace Interop.DVModelServiceAPILib
         }
 
         [DispId(15)]
-        Interop.DVModelServiceAPILib.IBOItem Data
+        Interop.ObleRo.IBOItem Data
         {
             [DispId(15)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -315,7 +315,7 @@ namespace Interop.DVModelServiceAPILib
         }
 
         [DispId(16)]
-        Interop.DVModelServiceAPILib.IPortPrototype PortPrototype
+        Interop.ObleRo.IPortPrototype PortPrototype
         {
             [DispId(16)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -324,7 +324,7 @@ namespace Interop.DVModelServiceAPILib
         }
 
         [DispId(17)]
-        Interop.DVModelServiceAPILib.IComponentPrototype ComponentPrototype
+        Interop.ObleRo.IComponentPrototype ComponentPrototype
         {
             [DispId(17)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -333,7 +333,7 @@ namespace Interop.DVModelServiceAPILib
         }
 
         [DispId(18)]
-        Interop.DVModelServiceAPILib.IComponentType ComponentType
+        Interop.ObleRo.IComponentType ComponentType
         {
             [DispId(18)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -396,7 +396,7 @@ namespace Interop.DVModelServiceAPILib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(32)]
-        int IsCompatibleSignal([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.ISignal ptrSignal);
+        int IsCompatibleSignal([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.ISignal ptrSignal);
 
         /// <summary>
         /// All three arguments are marshalled as COM interface pointers. The bool result reports
@@ -404,7 +404,7 @@ namespace Interop.DVModelServiceAPILib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(35)]
-        bool MapSignal([In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IDataMapping ptrDM, [In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IMSComMapping ptrCM, [In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IPBVCondition pIPBVCondition);
+        bool MapSignal([In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IDataMapping ptrDM, [In()] [MarshalAs(UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IMSComMapping ptrCM, [In()] [MarshalAs(UnmanagedType.Interface)] Interop.ObleRo.IPBVCondition pIPBVCondition);
 
         /// <summary>
         /// Bool result comes from the callee. COM-level failure is thrown rather than returned.
@@ -504,7 +504,7 @@ namespace Interop.DVModelServiceAPILib
         }
 
         [DispId(51)]
-        Interop.DVModelServiceAPILib.IBOItem MappingElement
+        Interop.ObleRo.IBOItem MappingElement
         {
             [DispId(51)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -522,7 +522,7 @@ namespace Interop.DVModelServiceAPILib
         }
 
         [DispId(53)]
-        Interop.DVModelServiceAPILib.IVariationPoint DataVariationPoint
+        Interop.ObleRo.IVariationPoint DataVariationPoint
         {
             [DispId(53)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -531,7 +531,7 @@ namespace Interop.DVModelServiceAPILib
         }
 
         [DispId(70)]
-        Interop.DVModelServiceAPILib.IOperationPrototype OperationPrototype
+        Interop.ObleRo.IOperationPrototype OperationPrototype
         {
             [DispId(70)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -546,7 +546,7 @@ namespace Interop.DVModelServiceAPILib
         }
 
         [DispId(71)]
-        Interop.DVModelServiceAPILib.IOperationElement OperationElement
+        Interop.ObleRo.IOperationElement OperationElement
         {
             [DispId(71)]
             [MethodImpl(MethodImplOptions.InternalCall)]

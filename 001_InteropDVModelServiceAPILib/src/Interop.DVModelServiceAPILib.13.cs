@@ -20,9 +20,9 @@ namespace Interop.DVModelServiceAPILib {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         bool ItemsEqual(
                         [System.Runtime.InteropServices.In()]
-                        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IBOItem ptrObj1, 
+                        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IBOItem ptrObj1, 
                         [System.Runtime.InteropServices.In()]
-                        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IBOItem ptrObj2);
+                        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IBOItem ptrObj2);
         
         /// <summary>
         /// lVal is a 32-bit integer in the unit given by tUnit. The method returns a flag and
@@ -45,7 +45,7 @@ namespace Interop.DVModelServiceAPILib {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        bool IsCompositionPrototype([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IComponentPrototype pICompPrototype);
+        bool IsCompositionPrototype([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IComponentPrototype pICompPrototype);
         
         /// <summary>
         /// The getter below repeats DispId 12 on purpose. A property and its accessor must share
@@ -62,7 +62,7 @@ namespace Interop.DVModelServiceAPILib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetAppropriateComChannelName([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IBOItem ptrComChannel);
+        string GetAppropriateComChannelName([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IBOItem ptrComChannel);
         
         /// <summary>
         /// This property and its getter both use DispId 20 so the late-bound property name and the
@@ -79,13 +79,13 @@ namespace Interop.DVModelServiceAPILib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(21)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IBOItemSet GetHierarchyAtomicPrototypesOfComponentType([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IComponentType pIComponentType);
+        Interop.ObleRo.IBOItemSet GetHierarchyAtomicPrototypesOfComponentType([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IComponentType pIComponentType);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(22)]
         bool IsECUDataMappingRelevant(
-                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IBOItem ptrBOItemTest, 
-                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject ptrECUP);
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IBOItem ptrBOItemTest, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IECUProject ptrECUP);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(23)]
@@ -98,15 +98,15 @@ namespace Interop.DVModelServiceAPILib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(25)]
         bool IsECUServiceMappingRelevant(
-                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IBOItem ptrBOItemTest, 
-                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject ptrECUP);
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IBOItem ptrBOItemTest, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IECUProject ptrECUP);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(27)]
         [return: System.Runtime.InteropServices.ComAliasName("Interop.DVModelServiceAPILib.DVGeneratorState")]
         Interop.DVModelServiceAPILib.DVGeneratorState GetCodeGeneratorState(
                         [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("Interop.DVModelServiceAPILib.PrxApplicationConfigType")] Interop.DVModelServiceAPILib.PrxApplicationConfigType appType, 
-                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IExternalGenerator ptrGenerator);
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IExternalGenerator ptrGenerator);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(28)]
@@ -117,22 +117,22 @@ namespace Interop.DVModelServiceAPILib {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(29)]
-        void ReportFilteredDataTypes([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IBOItem pIBOItem_Context);
+        void ReportFilteredDataTypes([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IBOItem pIBOItem_Context);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(30)]
         void GetE2EConnection(
-                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IECUProject ECUProject, 
-                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IBOItem Context, 
-                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IPortPrototype PortPrototype, 
-                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IBOItem Prototype, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IECUProject ECUProject, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IBOItem Context, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IPortPrototype PortPrototype, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IBOItem Prototype, 
                         [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("Interop.DVModelServiceAPILib.E2ECSDirection")] Interop.DVModelServiceAPILib.E2ECSDirection Direction, 
-                        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IE2EConnection E2EConnection);
+                        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out Interop.ObleRo.IE2EConnection E2EConnection);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(31)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IMSVariantMatrix GetVariantMatrix([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IEvaluatedVariantSet pIEvaluatedVariantSet);
+        Interop.DVModelServiceAPILib.IMSVariantMatrix GetVariantMatrix([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IEvaluatedVariantSet pIEvaluatedVariantSet);
     }
     
     /// <summary>
@@ -162,26 +162,26 @@ namespace Interop.DVModelServiceAPILib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Interop.DVModelServiceAPILib.IPBVCriterionValue GetValue(
-                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IPredefinedVariant pIPredefinedVariant, 
-                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IPBVCriterion pIPBVCriterion);
+        Interop.ObleRo.IPBVCriterionValue GetValue(
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IPredefinedVariant pIPredefinedVariant, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IPBVCriterion pIPBVCriterion);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetValueSymbol(
-                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IPredefinedVariant pIPredefinedVariant, 
-                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IPBVCriterion pIPBVCriterion);
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IPredefinedVariant pIPredefinedVariant, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IPBVCriterion pIPBVCriterion);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         Interop.DVModelServiceAPILib.IMSBOItemSet GetPredefinedVariantsWithValue(
-                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IPBVCriterion pIPBVCriterion, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IPBVCriterion pIPBVCriterion, 
                         [System.Runtime.InteropServices.In()] int lValue);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(6)]
-        bool IsEffectivelyInvariant([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IBOItem pIBOItem);
+        bool IsEffectivelyInvariant([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IBOItem pIBOItem);
     }
 }

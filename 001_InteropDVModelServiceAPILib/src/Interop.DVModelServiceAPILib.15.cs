@@ -141,6 +141,41 @@ namespace Interop.DVModelServiceAPILib
         string get_EventUUID([In, MarshalAs(UnmanagedType.Interface)] IPortAccess ptrPortAccess);
     }
 
+    public interface IModelServiceAPI
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void BeginServiceSeq([In] bool bUseCache);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        void EndServiceSeq();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
+        void Reset();
+        [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IMSBOItemSet CreateMSBOItemSet();
+        [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IMSItemSet CreateMSItemSet();
+        [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IMSDataItem CreateMSDataItem([In, MarshalAs(UnmanagedType.IDispatch)] object pItem, [In, MarshalAs(UnmanagedType.IDispatch)] object pRef, [In, MarshalAs(UnmanagedType.IDispatch)] object pContext);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
+        void BeginConsistencySequence([In, MarshalAs(UnmanagedType.IDispatch)] object pItem, [In] bool bTraceOutput);
+        [DispId(13), MethodImpl(MethodImplOptions.InternalCall)]
+        void EndConsistencySequence();
+        [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
+        void BeginCheckInfoSequence();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+        void EndCheckInfoSequence();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)]
+        void StartWorkflowDataCaching();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(20)]
+        void StopWorkflowDataCaching();
+    }
+
+    public interface ModelServiceAPI : IModelServiceAPI, _IModelServiceAPIEvents_Event, _IModelServiceAPIProgress_Event
+    {
+    }
+
     /// <summary>
     /// Coclass for the model service; ComSourceInterfaces names two outgoing interfaces, so a
     /// subscriber can receive both change notifications and progress reports from one instance. The
@@ -150,6 +185,12 @@ namespace Interop.DVModelServiceAPILib
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2574570A-C7AC-49BD-840B-0D9701151E49"), ComSourceInterfaces("Interop.DVModelServiceAPILib._IModelServiceAPIEvents\0Interop.DVModelServiceAPILib._IModelServiceAPIProgress\0\0")]
     public class ModelServiceAPIClass : IModelServiceAPI, ModelServiceAPI, _IModelServiceAPIEvents_Event, _IModelServiceAPIProgress_Event
     {
+        public virtual extern event _IModelServiceAPIEvents_OnNotifyEventHandler OnNotify;
+        public virtual extern event _IModelServiceAPIEvents_OnResetNotifyEventHandler OnResetNotify;
+        public virtual extern event _IModelServiceAPIProgress_OnNotifyProgressDetailEventHandler OnNotifyProgressDetail;
+        public virtual extern event _IModelServiceAPIProgress_OnNotifyProgressCategoryEventHandler OnNotifyProgressCategory;
+        public virtual extern event _IModelServiceAPIProgress_OnNotifyProgressCategoryEndEventHandler OnNotifyProgressCategoryEnd;
+
         /// <summary>
         /// Starts a service sequence, which must be closed with EndServiceSeq; bUseCache is passed
         /// through to the server unchanged.
@@ -260,6 +301,14 @@ namespace Interop.DVModelServiceAPILib
     [ComVisible(false)]
     public delegate void _IModelServiceAPIEvents_OnResetNotifyEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object pIMSResetNotificationSet);
 
+    [ComEventInterface(typeof(_IModelServiceAPIEvents), typeof(_IModelServiceAPIEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IModelServiceAPIEvents_Event
+    {
+        event _IModelServiceAPIEvents_OnNotifyEventHandler OnNotify;
+        event _IModelServiceAPIEvents_OnResetNotifyEventHandler OnResetNotify;
+    }
+
     /// <summary>
     /// Source interface for progress events. A category is opened by OnNotifyProgressCategory and
     /// closed by OnNotifyProgressCategoryEnd, with detail messages in between.
@@ -283,6 +332,15 @@ namespace Interop.DVModelServiceAPILib
 
     [ComVisible(false)]
     public delegate void _IModelServiceAPIProgress_OnNotifyProgressDetailEventHandler([In, MarshalAs(UnmanagedType.BStr)] string bstrDetail);
+
+    [ComEventInterface(typeof(_IModelServiceAPIProgress), typeof(_IModelServiceAPIProgress_EventProvider))]
+    [ComVisible(false)]
+    public interface _IModelServiceAPIProgress_Event
+    {
+        event _IModelServiceAPIProgress_OnNotifyProgressDetailEventHandler OnNotifyProgressDetail;
+        event _IModelServiceAPIProgress_OnNotifyProgressCategoryEventHandler OnNotifyProgressCategory;
+        event _IModelServiceAPIProgress_OnNotifyProgressCategoryEndEventHandler OnNotifyProgressCategoryEnd;
+    }
 
     /// <summary>
     /// MIDL-generated enum names are kept as they stand so they line up with the type library.

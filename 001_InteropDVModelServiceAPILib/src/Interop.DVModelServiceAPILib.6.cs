@@ -207,21 +207,21 @@ namespace Interop.DVModelServiceAPILib {
         /// properties by ID.
         /// </summary>
         [DispId(20)]
-        Interop.DVModelServiceAPILib.IComponentType ComponentType {
+        Interop.ObleRo.IComponentType ComponentType {
             [DispId(20)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
         [DispId(21)]
-        Interop.DVModelServiceAPILib.IDataTypeMap DataTypeMap {
+        Interop.ObleRo.IDataTypeMap DataTypeMap {
             [DispId(21)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
         [DispId(22)]
-        Interop.DVModelServiceAPILib.IDataType ApplDataType {
+        Interop.ObleRo.IDataType ApplDataType {
             [DispId(22)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
@@ -261,7 +261,7 @@ namespace Interop.DVModelServiceAPILib {
         /// Read-only; the item that gives this imported item its context.
         /// </summary>
         [DispId(12)]
-        Interop.DVModelServiceAPILib.IBOItem ContextItem {
+        Interop.ObleRo.IBOItem ContextItem {
             [DispId(12)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
@@ -272,7 +272,7 @@ namespace Interop.DVModelServiceAPILib {
         ///  by this 
         /// </summary>
         [DispId(60)]
-        Interop.DVModelServiceAPILib.IBOItem Item {
+        Interop.ObleRo.IBOItem Item {
             // Read-only; returns the underlying IBOItem rather than a copy of its properties.
             [DispId(60)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -370,7 +370,7 @@ namespace Interop.DVModelServiceAPILib {
         }
         
         [DispId(12)]
-        new Interop.DVModelServiceAPILib.IBOItem ContextItem {
+        new Interop.ObleRo.IBOItem ContextItem {
             [DispId(12)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
@@ -381,7 +381,7 @@ namespace Interop.DVModelServiceAPILib {
         ///  by this 
         /// </summary>
         [DispId(60)]
-        new Interop.DVModelServiceAPILib.IBOItem Item {
+        new Interop.ObleRo.IBOItem Item {
             [DispId(60)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;

@@ -36,7 +36,7 @@ namespace Interop.DVModelServiceAPILib {
         /// many of them may need to release them explicitly to free the native objects promptly.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(12)]
-        Interop.DVModelServiceAPILib.IBOItem ContextItem {
+        Interop.ObleRo.IBOItem ContextItem {
             [System.Runtime.InteropServices.DispIdAttribute(12)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -65,28 +65,28 @@ namespace Interop.DVModelServiceAPILib {
             get;
         }
         [System.Runtime.InteropServices.DispIdAttribute(23)]
-        Interop.DVModelServiceAPILib.IBOItem Data {
+        Interop.ObleRo.IBOItem Data {
             [System.Runtime.InteropServices.DispIdAttribute(23)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         [System.Runtime.InteropServices.DispIdAttribute(24)]
-        Interop.DVModelServiceAPILib.IPortPrototype PortPrototype {
+        Interop.ObleRo.IPortPrototype PortPrototype {
             [System.Runtime.InteropServices.DispIdAttribute(24)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         [System.Runtime.InteropServices.DispIdAttribute(25)]
-        Interop.DVModelServiceAPILib.IComponentPrototype ComponentPrototype {
+        Interop.ObleRo.IComponentPrototype ComponentPrototype {
             [System.Runtime.InteropServices.DispIdAttribute(25)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         [System.Runtime.InteropServices.DispIdAttribute(26)]
-        Interop.DVModelServiceAPILib.IComponentType ComponentType {
+        Interop.ObleRo.IComponentType ComponentType {
             [System.Runtime.InteropServices.DispIdAttribute(26)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -245,14 +245,14 @@ namespace Interop.DVModelServiceAPILib {
             get;
         }
         [System.Runtime.InteropServices.DispIdAttribute(44)]
-        Interop.DVModelServiceAPILib.IDataElementPrototype DataElementPrototype {
+        Interop.ObleRo.IDataElementPrototype DataElementPrototype {
             [System.Runtime.InteropServices.DispIdAttribute(44)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         [System.Runtime.InteropServices.DispIdAttribute(45)]
-        Interop.DVModelServiceAPILib.IDataType DataType {
+        Interop.ObleRo.IDataType DataType {
             [System.Runtime.InteropServices.DispIdAttribute(45)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -279,7 +279,7 @@ namespace Interop.DVModelServiceAPILib {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(48)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void CheckSignalVsComSpecInitValues([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSItemSet, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IBOItemSet ppIBOItemSet);
+        void CheckSignalVsComSpecInitValues([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out Interop.DVModelServiceAPILib.IMSItemSet ppIMSItemSet, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out Interop.ObleRo.IBOItemSet ppIBOItemSet);
         [System.Runtime.InteropServices.DispIdAttribute(49)]
         bool IsMode {
             [System.Runtime.InteropServices.DispIdAttribute(49)]
@@ -328,7 +328,7 @@ namespace Interop.DVModelServiceAPILib {
         /// IDs the native object already handles.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(57)]
-        Interop.DVModelServiceAPILib.IBOItemSet OperationElements {
+        Interop.ObleRo.IBOItemSet OperationElements {
             [System.Runtime.InteropServices.DispIdAttribute(57)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -340,9 +340,9 @@ namespace Interop.DVModelServiceAPILib {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(58)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void AddOperationElement([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IOperationElement pOperationElement);
+        void AddOperationElement([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IOperationElement pOperationElement);
         [System.Runtime.InteropServices.DispIdAttribute(59)]
-        Interop.DVModelServiceAPILib.IBOItemSet CallMappingDatas {
+        Interop.ObleRo.IBOItemSet CallMappingDatas {
             [System.Runtime.InteropServices.DispIdAttribute(59)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -354,9 +354,9 @@ namespace Interop.DVModelServiceAPILib {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(60)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void AddCallMappingData([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.ISignal ppItem);
+        void AddCallMappingData([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.ISignal ppItem);
         [System.Runtime.InteropServices.DispIdAttribute(61)]
-        Interop.DVModelServiceAPILib.IBOItemSet ReturnMappingDatas {
+        Interop.ObleRo.IBOItemSet ReturnMappingDatas {
             [System.Runtime.InteropServices.DispIdAttribute(61)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -368,9 +368,9 @@ namespace Interop.DVModelServiceAPILib {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(62)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void AddReturnMappingData([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.ISignal ppItem);
+        void AddReturnMappingData([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.ISignal ppItem);
         [System.Runtime.InteropServices.DispIdAttribute(63)]
-        Interop.DVModelServiceAPILib.IBOItemSet MappingDatas {
+        Interop.ObleRo.IBOItemSet MappingDatas {
             [System.Runtime.InteropServices.DispIdAttribute(63)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -381,7 +381,7 @@ namespace Interop.DVModelServiceAPILib {
         /// for a null result when the list is empty.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(64)]
-        Interop.DVModelServiceAPILib.IBOItem FirstMappingData {
+        Interop.ObleRo.IBOItem FirstMappingData {
             [System.Runtime.InteropServices.DispIdAttribute(64)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -393,7 +393,7 @@ namespace Interop.DVModelServiceAPILib {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(65)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void AddMappingData([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IBOItem pItem);
+        void AddMappingData([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IBOItem pItem);
         /// <summary>
         /// ClearMappingData takes no arguments and returns nothing; any failure surfaces as a
         /// COMException raised from the returned HRESULT.
@@ -402,7 +402,7 @@ namespace Interop.DVModelServiceAPILib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ClearMappingData();
         [System.Runtime.InteropServices.DispIdAttribute(67)]
-        Interop.DVModelServiceAPILib.IBOItemSet DataElements {
+        Interop.ObleRo.IBOItemSet DataElements {
             [System.Runtime.InteropServices.DispIdAttribute(67)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -414,7 +414,7 @@ namespace Interop.DVModelServiceAPILib {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(68)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void AddDataElement([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.IDataElement pVal);
+        void AddDataElement([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IDataElement pVal);
         [System.Runtime.InteropServices.DispIdAttribute(69)]
         bool IsSignalMapping {
             [System.Runtime.InteropServices.DispIdAttribute(69)]
@@ -449,7 +449,7 @@ namespace Interop.DVModelServiceAPILib {
             set;
         }
         [System.Runtime.InteropServices.DispIdAttribute(73)]
-        Interop.DVModelServiceAPILib.IBOItemSet TriggerToSignalMappings {
+        Interop.ObleRo.IBOItemSet TriggerToSignalMappings {
             [System.Runtime.InteropServices.DispIdAttribute(73)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -461,7 +461,7 @@ namespace Interop.DVModelServiceAPILib {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(74)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void AddTriggerToSignalMapping([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.DVModelServiceAPILib.ITriggerToSignalMapping pVal);
+        void AddTriggerToSignalMapping([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.ITriggerToSignalMapping pVal);
         [System.Runtime.InteropServices.DispIdAttribute(75)]
         bool IsTrigger {
             [System.Runtime.InteropServices.DispIdAttribute(75)]

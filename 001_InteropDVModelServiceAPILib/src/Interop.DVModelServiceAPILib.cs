@@ -100,7 +100,7 @@ namespace Interop.DVModelServiceAPILib
 
         ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref CLSID_IEventSource, out tmp);
         // Advise and Unadvise are always called on this one connection point. It is released in
-        // remove_* when the last sink goes, and only there.
+        // remove_* when the last sink goes, or by the finalizer.
         m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
 			// A fresh list is created each time Init runs, because remove_* sets the list to null
 			// together with the connection point.
@@ -271,6 +271,18 @@ namespace Interop.DVModelServiceAPILib
         }
     }
     
+		event _IModelServiceAPIEvents_OnNotifyEventHandler _IModelServiceAPIEvents_Event.OnNotify
+		{
+			add { this.add_OnNotify(value); }
+			remove { this.remove_OnNotify(value); }
+		}
+
+		event _IModelServiceAPIEvents_OnResetNotifyEventHandler _IModelServiceAPIEvents_Event.OnResetNotify
+		{
+			add { this.add_OnResetNotify(value); }
+			remove { this.remove_OnResetNotify(value); }
+		}
+    
 		/// <summary>
 		/// コンストラクタ
 		/// </summary>
@@ -290,8 +302,38 @@ namespace Interop.DVModelServiceAPILib
 		{
 			// Runs the finalization logic directly, then suppresses the finalizer so the same
 			// release does not run a second time.
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// ファイナライザ: 残っているすべてのシンクを Unadvise し、コネクション ポイントを解放する
+		/// </summary>
+		~_IModelServiceAPIEvents_EventProvider()
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref lockTaken);
+				// Being a finalizer, it lets no exception escape (see the empty catch below).
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						_IModelServiceAPIEvents_SinkHelper sink = (_IModelServiceAPIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				if (lockTaken) System.Threading.Monitor.Exit(this);
+			}
 		}
     
     
@@ -617,6 +659,24 @@ namespace Interop.DVModelServiceAPILib
         }
     }
     
+		event _IModelServiceAPIProgress_OnNotifyProgressDetailEventHandler _IModelServiceAPIProgress_Event.OnNotifyProgressDetail
+		{
+			add { this.add_OnNotifyProgressDetail(value); }
+			remove { this.remove_OnNotifyProgressDetail(value); }
+		}
+
+		event _IModelServiceAPIProgress_OnNotifyProgressCategoryEventHandler _IModelServiceAPIProgress_Event.OnNotifyProgressCategory
+		{
+			add { this.add_OnNotifyProgressCategory(value); }
+			remove { this.remove_OnNotifyProgressCategory(value); }
+		}
+
+		event _IModelServiceAPIProgress_OnNotifyProgressCategoryEndEventHandler _IModelServiceAPIProgress_Event.OnNotifyProgressCategoryEnd
+		{
+			add { this.add_OnNotifyProgressCategoryEnd(value); }
+			remove { this.remove_OnNotifyProgressCategoryEnd(value); }
+		}
+    
 		/// <summary>
 		/// コンストラクタ
 		/// </summary>
@@ -632,8 +692,38 @@ namespace Interop.DVModelServiceAPILib
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// ファイナライザ: 残っているすべてのシンクを Unadvise し、コネクション ポイントを解放する
+		/// </summary>
+		~_IModelServiceAPIProgress_EventProvider()
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref lockTaken);
+				// Being a finalizer, it lets no exception escape (see the empty catch below).
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						_IModelServiceAPIProgress_SinkHelper sink = (_IModelServiceAPIProgress_SinkHelper)this.m_aEventSinkHelpers[index];
+						this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				if (lockTaken) System.Threading.Monitor.Exit(this);
+			}
 		}
     
     
