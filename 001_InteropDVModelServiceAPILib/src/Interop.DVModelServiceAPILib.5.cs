@@ -34,7 +34,7 @@ namespace Interop.DVModelServiceAPILib
         [DispId(42)]
         void RemoveItem([In, MarshalAs(UnmanagedType.Interface)] IBOItem pItem);
         [DispId(43)]
-        void IsItemInSet([In, MarshalAs(UnmanagedType.Interface)] IBOItem pItem);
+        bool IsItemInSet([In, MarshalAs(UnmanagedType.Interface)] IBOItem pItem);
     }
 
     /// <summary>
