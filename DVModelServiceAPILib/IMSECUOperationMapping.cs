@@ -15,7 +15,7 @@ namespace Interop.DVModelServiceAPILib
     /// </summary>
     [ComImport]
     [Guid("D144BCE1-CF36-4BB3-94F7-E45750006189")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMSECUE2EProtection : Interop.DVModelServiceAPILib.IMSIdentifiable
     {
         /// <summary>
@@ -159,7 +159,7 @@ namespace Interop.DVModelServiceAPILib
     /// </summary>
     [ComImport]
     [Guid("E8A8ED90-E8EA-49A8-BC0E-6AECD267025E")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMSECUImplementationUtilityAPI
     {
         /// <summary>
@@ -271,7 +271,7 @@ namespace Interop.DVModelServiceAPILib
     /// </summary>
     [ComImport()]
     [Guid("3C024E7B-91BC-4F6A-ADFE-64D43275DA01")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMSECUOperationMapping : Interop.DVModelServiceAPILib.IMSECUPrototypeMapping
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace Interop.DVModelServiceAPILib {
     /// </summary>
     [ComImport()]
     [Guid("ECA34C51-8574-45BC-B645-B4DD7BACD532")]
-    [TypeLibType((short)((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMSNotification {
         /// <summary>
         /// The DispIds skip 6, 8 and 10. Keep them as they are rather than closing the gaps, since
@@ -93,7 +93,7 @@ namespace Interop.DVModelServiceAPILib {
     /// </summary>
     [ComImport()]
     [Guid("95EEBB18-A718-4985-812D-1E87C2AFBBE3")]
-    [TypeLibType((short)((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMSNotificationSet : System.Collections.IEnumerable {
         [DispId(1)]
         int Count {
@@ -137,7 +137,7 @@ namespace Interop.DVModelServiceAPILib {
     
     [ComImport()]
     [Guid("506DF25C-A5C1-47D6-B455-FF5AC37C8FDF")]
-    [TypeLibType((short)((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMSOperationPrototypeInstance : IMSIdentifiable {
         [DispId(10)]
         string Key {
@@ -225,7 +225,7 @@ namespace Interop.DVModelServiceAPILib {
     }
     
     [ComImport()]
-    [TypeLibType((short)((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("F68BF05F-7E6F-409A-9201-50FD12C444E4")]
     public interface IMSPortElementInstance2PortAccessRelation {
         
@@ -240,7 +240,7 @@ namespace Interop.DVModelServiceAPILib {
     }
     
     [ComImport()]
-    [TypeLibType((short)((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("7E69EFC1-9677-442C-A527-F11E6FCB0855")]
     public interface IMSPortElementInstance2TriggerRelation {
         
@@ -251,7 +251,7 @@ namespace Interop.DVModelServiceAPILib {
     }
     
     [ComImport()]
-    [TypeLibType((short)((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("378DFEC9-6317-4D9E-839D-8680E370A548")]
     public interface IMSProviderAPI {
         
@@ -305,7 +305,7 @@ namespace Interop.DVModelServiceAPILib {
     /// </summary>
     [ComImport()]
     [Guid("2BC22D9B-AB59-4844-90BF-5D8AA6C37501")]
-    [TypeLibType((short)((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMSResetNotificationSet {
         [DispId(1)]
         int Count {
