@@ -10,7 +10,7 @@ namespace Interop.DVGenAPILibAR4
     /// number the component publishes. Reordering or renumbering members breaks calls at run time
     /// without any compile error.
     /// </summary>
-    [ComImport, TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))), Guid("8583A778-4A17-4952-A61D-AC2787A0C118")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("8583A778-4A17-4952-A61D-AC2787A0C118")]
     public interface IGenDataReference4 : IGenDataType
     {
         /// <summary>
@@ -149,7 +149,7 @@ namespace Interop.DVGenAPILibAR4
     /// Same dual-interface layout rule as the other interfaces: slot order and DispIds must match
     /// the component's type library.
     /// </summary>
-    [ComImport, TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))), Guid("11F29A7B-9F07-42CE-BC7E-C194A6AFC1C1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("11F29A7B-9F07-42CE-BC7E-C194A6AFC1C1")]
     public interface IGenDataSendComplTrigger : IGenItem
     {
         /// <summary>
@@ -241,7 +241,7 @@ namespace Interop.DVGenAPILibAR4
     /// Dual interface whose members come from the type library; only TransformationKind goes beyond
     /// the shared item members.
     /// </summary>
-    [ComImport, TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))), Guid("8B13D1A6-6ABC-4BBA-AC6A-09B34898D27C")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("8B13D1A6-6ABC-4BBA-AC6A-09B34898D27C")]
     public interface IGenDataTransformation : IGenItem
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace Interop.DVGenAPILibAR4 {
     /// TypeLib: IGenDataTypeOpaque Wrapper Interface Definition
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("B9A3FC14-7696-48BC-897E-2B31E0694FB2")]
     public interface IGenDataTypeOpaque : IGenDataType {
         

@@ -6,7 +6,7 @@ namespace Interop.DVGenAPILibAR4 {
     /// TypeLib: IGenDataTypeReal Wrapper Interface Definition
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("51CF4011-77EC-4344-910E-E89CDE0B81B7")]
     public interface IGenDataTypeReal : IGenDataType {
         

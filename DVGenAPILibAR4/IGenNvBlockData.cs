@@ -12,7 +12,7 @@ namespace Interop.DVGenAPILibAR4
     /// </summary>
     [ComImport()]
     [Guid("4A5AA111-1377-4404-8128-B13EB61081E3")]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGenNetworkSignal : IGenItem
     {
         #region 方法/函数
@@ -79,7 +79,7 @@ namespace Interop.DVGenAPILibAR4
     /// </summary>
     [ComImport()]
     [Guid("F61CB0A1-6F23-452E-BA52-2DECF28D2FBF")]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGenNvBlockDataMapping : IGenItem
     {
         #region 方法/函数
@@ -144,7 +144,7 @@ namespace Interop.DVGenAPILibAR4
     /// effect, but member order does.
     /// </summary>
     [ComImport()]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("FCB18D11-1615-4810-9A23-F15BE776A885")]
     public interface IGenNvBlockDataPrototype : IGenItem
     {

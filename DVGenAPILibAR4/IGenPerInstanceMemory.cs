@@ -10,7 +10,7 @@ namespace Interop.DVGenAPILibAR4
     /// every later slot and breaks early-bound calls without a compile error.
     /// </summary>
     [ComImport()]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("A3543F23-4704-45C2-B3F8-476328E30917")]
     public interface IGenOperationPrototype : IGenItem
     {
@@ -203,7 +203,7 @@ namespace Interop.DVGenAPILibAR4
     /// and adds its own members from DispId 40 onward.
     /// </summary>
     [ComImport()]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("C955D49C-8539-4032-B698-621D43589E1E")]
     public interface IGenOsApplication : IGenItem
     {
@@ -383,7 +383,7 @@ namespace Interop.DVGenAPILibAR4
     /// vtable reason as the common members.
     /// </summary>
     [ComImport()]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("7BF8E1C5-39E9-459F-BFBA-E8E1A75F4550")]
     public interface IGenPerInstanceMemory : IGenItem
     {
