@@ -11,7 +11,7 @@ namespace Interop.DVGenAPILib
  /// method.
  /// </summary>
  [Guid("8395338D-030B-413B-8210-C23240CED364")]
- [TypeLibType(((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+ [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
  [ComImport()]
  public interface IGenComponentType : Interop.DVGenAPILib.IGenItem
  {
@@ -369,7 +369,7 @@ namespace Interop.DVGenAPILib
  /// first, in their base order, and the layout must not be changed.
  /// </summary>
  [Guid("2937E82B-AF6F-43E5-AA64-F9C3CEA286C2")]
- [TypeLibType(((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+ [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
  [ComImport()]
  public interface IGenComposElementConstant : Interop.DVGenAPILib.IGenConstant
  {
