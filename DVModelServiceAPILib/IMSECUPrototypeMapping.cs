@@ -13,7 +13,7 @@ namespace Interop.DVModelServiceAPILib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("FFE42035-BAF3-49C4-8A8E-25CDD040D2B6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IMSECUPrototypeMapping : IMSIdentifiable
     {
         
@@ -291,7 +291,7 @@ namespace Interop.DVModelServiceAPILib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("446E6BA6-A5D7-45C0-8D1A-C5C9FDC417B5")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IMSECUSWComponentPrototypeInfoSet
     {
         /// <summary>
@@ -373,7 +373,7 @@ namespace Interop.DVModelServiceAPILib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("E61D1E8E-F1C8-4836-A923-97619397528E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IMSECUTriggerMapping : IMSECUPrototypeMapping
     {
         /// <summary>
@@ -651,7 +651,7 @@ namespace Interop.DVModelServiceAPILib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3FECCFD2-47BF-4341-AA6E-C4FBC2E7EA46")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IMSIdentifiable : IMSItem
     {
         
@@ -689,7 +689,7 @@ namespace Interop.DVModelServiceAPILib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("BAA31CA8-FC89-4109-96F5-279CA412AFC7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IMSItemSet : IMSItem
     {
         /// <summary>

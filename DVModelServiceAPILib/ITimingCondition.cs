@@ -10,7 +10,7 @@ namespace Interop.DVModelServiceAPILib
     /// makes calls land on the wrong native method. The 0x1040 flags mark the interface as dual and
     /// dispatchable, so late-bound callers also rely on the DispIds below.
     /// </summary>
-    [ComImport, Guid("ED772E35-75BC-4CF0-AF4A-6BFBBEC1EAE7"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ED772E35-75BC-4CF0-AF4A-6BFBBEC1EAE7"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ITimingCondition : IBOItem
     {
         /// <summary>
