@@ -12,7 +12,7 @@ namespace Interop.DVGenAPILib
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("9ADB12BA-9F74-4136-B974-3062F28E09AF")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IBOItem
     {
         

@@ -11,7 +11,7 @@ namespace Interop.DVGenAPILib {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("DE97205E-B32B-466F-989D-87CB9B7BA3D7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IBOServer {
         /// <summary>
         /// Strings are passed as BSTR, so a null string reaches the server as a null BSTR rather

@@ -5,7 +5,7 @@ namespace Interop.DVGenAPILib {
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("a325591d-da8a-4612-a56e-d6ed8f34e1e3")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IGenCalibrationElementPrototype : Interop.DVGenAPILib.IGenItem {
         
         /// <summary>
@@ -231,7 +231,7 @@ namespace Interop.DVGenAPILib {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("F97A0102-9755-4CBD-A176-99D28B22782E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IGenCalibrationParameter : Interop.DVGenAPILib.IGenCalibrationPrototype {
         
         /// <summary>

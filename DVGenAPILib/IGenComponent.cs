@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// library, so members must not be reordered, inserted or removed.
 /// </summary>
 [System.Runtime.InteropServices.GuidAttribute("F3484FCA-7259-45B2-BEB3-C1701B37AE7C")]
-[System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 [System.Runtime.InteropServices.ComImport()]
 public interface IGenComponent : IGenItem {
     /// <summary>
@@ -286,7 +286,7 @@ public interface IGenComponent : IGenItem {
 /// IGenComponent. It is the type returned by IGenComponent.ComponentPrototype.
 /// </summary>
 [System.Runtime.InteropServices.GuidAttribute("DCE8C5D2-88B6-42C5-BF35-CE1D531C56EA")]
-[System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 [System.Runtime.InteropServices.ComImport()]
 public interface IGenComponentPrototype : IGenItem {
     /// <summary>

@@ -14,7 +14,7 @@ namespace Interop.DVGenAPILib
     [ComImport]
     [GuidAttribute("1E141039-666C-4D41-8B64-02EDF6AE2EEB")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGenDataTypeArray : IGenDataType
     {
         

@@ -14,7 +14,7 @@ namespace Interop.DVGenAPILib
     [ComImport]
     [GuidAttribute("FE7142A4-6A30-44AD-8E93-EBDA2BCA96BA")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGenDataTypeBool : IGenDataType
     {
         

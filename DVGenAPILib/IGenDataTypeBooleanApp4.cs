@@ -11,7 +11,7 @@ namespace Interop.DVGenAPILib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5633F2F3-B723-44F9-91AF-38A32AB8FFDD")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IGenDataTypeBooleanApp4 : IGenDataType
     {
         [System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -12,7 +12,7 @@ namespace Interop.DVGenAPILib
     /// members by DispId; the DispIds must not change, while gaps in their numbering are allowed.
     /// </summary>
     [GuidAttribute("D95753AB-03A0-4C9A-AB1D-CD89AF610120")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IGenDataTypeInteger : IGenDataType
     {

@@ -6,7 +6,7 @@ namespace Interop.DVGenAPILib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("AD853108-8F8B-4CBB-A616-F9338D2D0023")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IGenDataTypeNumericApp4 : Interop.DVGenAPILib.IGenDataType {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace Interop.DVGenAPILib {
     /// </summary>
     [ComImport()]
     [Guid("42D4C95A-C2DD-4420-988C-697AF0A3DF82")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGenDataTypeNumericImpl4 : IGenDataType {
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace Interop.DVGenAPILib
     /// id, so ids must match the type library exactly and must not be renumbered.
     /// </summary>
     [ComImport, Guid("B9A3FC14-7696-48BC-897E-2B31E0694FB2")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGenDataTypeOpaque : IGenDataType
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace Interop.DVGenAPILib
     /// handling from id 60 upward.
     /// </summary>
     [ComImport, Guid("51CF4011-77EC-4344-910E-E89CDE0B81B7")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGenDataTypeReal : IGenDataType
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace Interop.DVGenAPILib
     /// removing or inserting calls the wrong native function.
     /// </summary>
     [Guid("EEA20071-7209-4A4C-BADC-50DB59F01300")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IGenDataTypeRecord : IGenDataType
     {

@@ -8,7 +8,7 @@ namespace Interop.DVGenAPILib {
 /// With vtable binding, the member order here has to match the type library's slot order, and only
 /// the DispIds tie each member to the native dispatch table.
 /// </summary>
-[ComImport, Guid("04823A2C-79E6-4A70-87A4-27E54F786A7F"), TypeLibType(4160)]
+[ComImport, Guid("04823A2C-79E6-4A70-87A4-27E54F786A7F"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 public interface IGenDataTypeUnion : IGenDataType {
   /// <summary>
   /// Members inherited from IGenDataType are declared again because a COM interop interface must

@@ -7,7 +7,7 @@ namespace Interop.DVGenAPILib {
 /// TypeLibType 4160 marks the interface as dual and dispatchable. The member order must follow the
 /// type library's vtable order, because a reordered declaration calls the wrong native slot.
 /// </summary>
-[ComImport, Guid("2F10C9E5-14BC-4480-BCAD-6F898F9F51B8"), TypeLibType(4160)]
+[ComImport, Guid("2F10C9E5-14BC-4480-BCAD-6F898F9F51B8"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 public interface IGenECU : IGenItem {
   /// <summary>
   /// These members repeat the IGenItem members with the same DispIds. They are declared again

@@ -9,7 +9,7 @@ namespace Interop.DVGenAPILib
     /// COM interface for a mode declaration group prototype. The shared IGenItem members come
     /// first, then the type-specific ones from DispId 40 on.
     /// </summary>
-    [ComImport, Guid("F21F796C-B630-489D-8CDD-F4017347AB61"), TypeLibType(4160)]
+    [ComImport, Guid("F21F796C-B630-489D-8CDD-F4017347AB61"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGenModeDeclarationGroupPrototype : IGenItem
     {
         /// <summary>
@@ -76,7 +76,7 @@ namespace Interop.DVGenAPILib
     /// order as the group prototype interface, because each ComImport interface lays out its own
     /// full vtable.
     /// </summary>
-    [ComImport, Guid("615E6622-C8EF-4246-8585-DE82F2640C70"), TypeLibType(4160)]
+    [ComImport, Guid("615E6622-C8EF-4246-8585-DE82F2640C70"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGenModeExecutionInhibitor : IGenItem
     {
         [DispId(1)]
@@ -132,7 +132,7 @@ namespace Interop.DVGenAPILib
     /// COM interface for a mode port. It adds component, port and group links, their names,
     /// direction, connectivity, and sender and receiver lookup.
     /// </summary>
-    [ComImport, Guid("C29A3DF4-23CD-467E-AB78-D1DAAAD64F91"), TypeLibType(4160)]
+    [ComImport, Guid("C29A3DF4-23CD-467E-AB78-D1DAAAD64F91"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGenModePort : IGenItem
     {
         /// <summary>

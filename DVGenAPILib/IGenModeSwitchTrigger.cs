@@ -9,7 +9,7 @@ namespace Interop.DVGenAPILib
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("D9C96F3A-A53E-496F-B5F3-8E675C0DE2BC")]
-    [TypeLibTypeAttribute(4160)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGenModeSwitchAckTrigger : IGenItem
     {
         /// <summary>
@@ -225,7 +225,7 @@ namespace Interop.DVGenAPILib
     
     /// IGenModeSwitchPoint Interface 
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(4160)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [GuidAttribute("ED15A911-C38A-4A78-849C-76EB51233FC1")]
     public interface IGenModeSwitchPoint : IGenItem
     {
@@ -432,7 +432,7 @@ namespace Interop.DVGenAPILib
     /// IGenModeSwitchTrigger Interface 
     [ComImportAttribute()]
     [GuidAttribute("2B170B55-8D60-41FC-A595-370D1E87F529")]
-    [TypeLibTypeAttribute(4160)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGenModeSwitchTrigger : IGenItem
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace Interop.DVGenAPILib
     /// </summary>
     [ComImport]
     [Guid("04A395E1-8ACE-4AD4-936A-FDD2E5D2A5BC")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGenObjectAPI
     {
         /// <summary>
@@ -74,7 +74,7 @@ namespace Interop.DVGenAPILib
     /// repeated first and in the same order so that the derived members land in the right slots.
     /// </summary>
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("CC0155ED-55AB-4DD5-A82F-C8234517A1BF")]
     public interface IGenOperationCOMObjects : IGenItem
     {
@@ -249,7 +249,7 @@ namespace Interop.DVGenAPILib
     /// followed by its own members from DispId 41.
     /// </summary>
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("D4873EF0-DCCC-4027-BD18-B1E61A7E90FA")]
     public interface IGenOperationCallReturnsTrigger : IGenItem
     {

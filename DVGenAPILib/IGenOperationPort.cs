@@ -6,7 +6,7 @@ namespace Interop.DVGenAPILib {
 	/// Generator operation port
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("300145D3-9018-46f4-9722-5E95CCF01441")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	public interface IGenOperationPort : Interop.DVGenAPILib.IGenItem {
 		

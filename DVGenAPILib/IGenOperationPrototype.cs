@@ -6,7 +6,7 @@ namespace Interop.DVGenAPILib {
 	/// Generator operation prototype
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("A3543F23-4704-45c2-B3F8-476328E30917")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	public interface IGenOperationPrototype : Interop.DVGenAPILib.IGenItem {
 

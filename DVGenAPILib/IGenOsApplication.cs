@@ -6,7 +6,7 @@ namespace Interop.DVGenAPILib {
 	/// Generator Operating System Application
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("C955D49C-8539-4032-B698-621D43589E1E")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	public interface IGenOsApplication : Interop.DVGenAPILib.IGenItem {
 

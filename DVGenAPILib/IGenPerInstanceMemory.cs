@@ -9,7 +9,7 @@ namespace Interop.DVGenAPILib
     /// not change. The members repeat the IGenItem ones with the same DispIds, because a COM vtable
     /// is laid out in declaration order and inherited members have to be restated first.
     /// </summary>
-    [ComImport, Guid("7BF8E1C5-39E9-459F-BFBA-E8E1A75F4550"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("7BF8E1C5-39E9-459F-BFBA-E8E1A75F4550"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGenPerInstanceMemory : IGenItem
     {
         [DispId(1)]

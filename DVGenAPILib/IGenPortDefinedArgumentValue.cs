@@ -9,7 +9,7 @@ namespace Interop.DVGenAPILib
     /// stay fixed. Shared IGenItem members come first, in the same order and with the same DispIds
     /// as the base, to keep the vtable slots aligned.
     /// </summary>
-    [ComImport, Guid("EFC2C4ED-1045-4834-873A-7CADB318D0B4"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("EFC2C4ED-1045-4834-873A-7CADB318D0B4"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGenPortDefinedArgumentValue : IGenItem
     {
         [DispId(1)]

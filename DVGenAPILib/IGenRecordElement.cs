@@ -9,7 +9,7 @@ namespace Interop.DVGenAPILib
 	/// through IDispatch by DispId. The vtable order follows declaration order, so members must not
 	/// be reordered, inserted or removed here.
 	/// </summary>
-	[TypeLibType(((System.Int16)(4160)))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("92433021-2E5B-4357-9554-595C13B266AD")]
 	[ComImport()]
 	public interface IGenRecordElement : Interop.DVGenAPILib.IGenItem
@@ -220,7 +220,7 @@ namespace Interop.DVGenAPILib
 		}
 	}
 	
-	[TypeLibType(((System.Int16)(4160)))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("43C81843-510F-47E9-A7F3-05D56024CACF")]
 	[ComImport()]
 	public interface IGenRoleBasedPortAssignment : Interop.DVGenAPILib.IGenItem

@@ -8,7 +8,7 @@ namespace Interop.DVGenAPILib
     //     Interface IGenSystemSignal.
     [ComImport]
     [Guid("74F8C1E1-F208-4486-A901-E3F3317878E7")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IGenSystemSignal : IGenSignal
     {
         // Summary:
@@ -341,7 +341,7 @@ namespace Interop.DVGenAPILib
     // Summary:
     //     Interface IGenTask.
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("2A73E050-D3B0-4CF0-BB48-88BA44CD5DC8")]
     public interface IGenTask : IGenItem
     {

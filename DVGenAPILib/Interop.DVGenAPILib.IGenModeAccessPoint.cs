@@ -6,7 +6,7 @@ namespace Interop.DVGenAPILib {
     /// through IDispatch.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("1BA7BCD9-ECF8-480F-9A24-18471D878568")]
     public interface IGenModeAccessPoint : IGenItem {
         /// <summary>

@@ -5,7 +5,7 @@ namespace Interop.DVGenAPILib {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("5C0C533B-DB17-446D-8FE0-CC49E8FD09E2")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IGenModeDeclaration : IGenItem {
         [System.Runtime.InteropServices.DispId(1)]
         string GUID {

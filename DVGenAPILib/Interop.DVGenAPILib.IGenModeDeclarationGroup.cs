@@ -5,7 +5,7 @@ namespace Interop.DVGenAPILib {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("79B6126D-19BF-4307-AFFE-48880B6B5465")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IGenModeDeclarationGroup : IGenItem {
         [System.Runtime.InteropServices.DispId(1)]
         string GUID {

@@ -14,7 +14,7 @@ namespace Interop.DVGenAPILib {
     /// interface's slots on its own. Removing, reordering or inserting any of them shifts every
     /// later slot and calls the wrong native method without any compile-time error.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("B5835562-1398-4CD4-B60F-CC6A8C25DDBD")]
     [ComImport()]
     public interface IGenUnionElement : IGenItem
@@ -155,7 +155,7 @@ namespace Interop.DVGenAPILib {
     /// Holds variant data for an item. The two methods are called by vtable position, so
     /// ActiveInVariants must stay first and IsInvariant second.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("8DDFEC37-8D11-4A4B-BD86-B14EBEF58FF8")]
     [ComImport()]
     public interface IGenVariantInfo
@@ -180,7 +180,7 @@ namespace Interop.DVGenAPILib {
     /// Interface implemented by the generator 
     /// </summary>
     [Guid("DCF53771-B1EA-40EC-AABC-A25F24388154")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IGenerator
     {
@@ -273,7 +273,7 @@ namespace Interop.DVGenAPILib {
     /// them to an interface that the returned object actually implements.
     /// </summary>
     [Guid("63C61636-CD3B-475E-A599-DDAF96E4AF49")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IMultiDBClient
     {
@@ -309,7 +309,7 @@ namespace Interop.DVGenAPILib {
     /// works. The declared member order must match the vtable, so Count stays first.
     /// </summary>
     [Guid("C95B38BF-F743-4542-842A-CB6917B1696B")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IMultiDBClientSet : IEnumerable
     {
@@ -342,7 +342,7 @@ namespace Interop.DVGenAPILib {
     /// DispId 2 here, not DispId 4.
     /// </summary>
     [Guid("7B62A6FF-96F6-4C79-83A5-A9210B1252DB")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IMultiDBWspAccessor
     {
@@ -364,7 +364,7 @@ namespace Interop.DVGenAPILib {
     /// with the enumerator marshaler makes foreach possible. Item order must not change.
     /// </summary>
     [Guid("878B83C3-AEF7-4B3A-B145-F3C6A684BF95")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IMultiDBWspAccessorSet : IEnumerable
     {
@@ -448,7 +448,7 @@ namespace Interop.DVGenAPILib {
     /// The GUID has to match the connection point the server advertises.
     /// </summary>
     [Guid("F05D1967-DD01-4514-8333-3D58C47843E2")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface _IGenServiceAPIEvents
     {
