@@ -12,7 +12,7 @@ namespace Interop.DVGenAPILibAR4
     /// members below, and late binding uses the DispIds.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("F3484FCA-7259-45B2-BEB3-C1701B37AE7C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGenComponent : IGenItem
     {
@@ -373,7 +373,7 @@ namespace Interop.DVGenAPILibAR4
     /// FDual) as IGenComponent.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("DCE8C5D2-88B6-42C5-BF35-CE1D531C56EA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGenComponentPrototype : IGenItem
     {

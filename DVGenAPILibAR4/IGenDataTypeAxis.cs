@@ -11,7 +11,7 @@ namespace Interop.DVGenAPILibAR4
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5FF0C82A-4738-471D-96EB-7DA0B498B7AD")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IGenDataTypeAxis : IGenDataType
     {
         /// <summary>

@@ -15,7 +15,7 @@ namespace Interop.DVGenAPILibAR4
     /// </summary>
     [ComImport()]
     [Guid("284FEBA0-3355-45B4-B66B-78B61A8767D9")]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface IGenDataTypeReference4 : IGenDataType
     {
         

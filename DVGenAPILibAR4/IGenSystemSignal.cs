@@ -6,7 +6,7 @@ namespace Interop.DVGenAPILibAR4 {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("74F8C1E1-F208-4486-A901-E3F3317878E7")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(4160))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IGenSystemSignal : IGenSignal {
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace Interop.DVGenAPILibAR4 {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("2A73E050-D3B0-4CF0-BB48-88BA44CD5DC8")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(4160))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IGenTask : IGenItem {
 
         /// <summary>
