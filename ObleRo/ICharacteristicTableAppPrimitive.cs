@@ -12,7 +12,7 @@ namespace Interop.ObleRo
     /// </summary>
     [Guid("cedb93b0-3b05-4c13-8f34-3e616627a247")]
     [ComImport()]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICharacteristicTableAppPrimitive : IBOItem
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace Interop.ObleRo
     /// </summary>
     [ComImport()]
     [Guid("375F3FCD-FED6-40CB-B73B-E7E9D04542F5")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICluster : IBOItem
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace Interop.ObleRo
     /// Interface ConditionalChangeNADSlot
     /// </summary>
     [Guid("DDF7CB60-BAD8-459E-A127-C2FE99C0D92A")]
-    [TypeLibType((System.Int16)((TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IConditionalChangeNADSlot : ICommandSlot
     {

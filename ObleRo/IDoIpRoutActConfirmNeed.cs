@@ -20,13 +20,13 @@ namespace Interop.ObleRo
         /// list. Reordering, removing or inserting members shifts every later slot, and early-bound
         /// calls then land on the wrong native method.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         IBOServer BOServer
         {
             // Marshaled as a COM interface pointer, so the caller receives a runtime callable
             // wrapper rather than a copy of the object.
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -36,13 +36,13 @@ namespace Interop.ObleRo
         /// go through IDispatch, which the FDual and FDispatchable flags enable, and they find
         /// members only by this number.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         string GUID
         {
             // BStr marshaling turns the native BSTR into a managed string, and the runtime frees
             // the native buffer after the call returns.
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -51,26 +51,26 @@ namespace Interop.ObleRo
         /// The getter and the setter share DispId 3. IDispatch tells them apart by the invoke kind,
         /// property get versus property put, not by the number.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         string Name
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         string OrgName
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -79,12 +79,12 @@ namespace Interop.ObleRo
         /// ComAliasName keeps the type library's alias for the enum, so tools that read the
         /// metadata still see BOType rather than a plain integer.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")]
         BOType Type
         {
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -93,15 +93,15 @@ namespace Interop.ObleRo
         /// The DispIds do not have to be contiguous. They only have to match the type library, so a
         /// gap in the numbers must never be closed by renumbering.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
         string ShortName
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -112,11 +112,11 @@ namespace Interop.ObleRo
         /// IndexerName exposes this indexer as ChildItems to COM and other languages, while C#
         /// callers use item[boType]. The indexer still occupies one vtable slot at this position.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.IndexerNameAttribute("ChildItems")]
         IBOItemSet this[[System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")] [System.Runtime.InteropServices.InAttribute()] BOType BOType] {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(9)))]
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -125,35 +125,35 @@ namespace Interop.ObleRo
         /// ParentItem can be both read and set. Its setter takes an interface pointer that is
         /// passed to the native side as is.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         IBOItem ParentItem
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         IBOItem Config
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+            [System.Runtime.InteropServices.DispIdAttribute(11)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         IBOItem ParentConfig
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+            [System.Runtime.InteropServices.DispIdAttribute(12)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -164,34 +164,34 @@ namespace Interop.ObleRo
         /// slot.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(13)))]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         IBOItemSet GetLinkedItems([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")] [System.Runtime.InteropServices.InAttribute()] BOType BOType);
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(14)))]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         IBOItemSet GetContainerItems([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")] [System.Runtime.InteropServices.InAttribute()] BOType BOType);
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         IBOItemSet GetLinkedConfigs([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")] [System.Runtime.InteropServices.InAttribute()] BOType BOType);
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         IBOItemSet GetContainerConfigs([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")] [System.Runtime.InteropServices.InAttribute()] BOType BOType);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
         string Description
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
+            [System.Runtime.InteropServices.DispIdAttribute(17)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
+            [System.Runtime.InteropServices.DispIdAttribute(17)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -202,16 +202,16 @@ namespace Interop.ObleRo
         /// The bool result is marshaled with the default COM rule for interfaces, which is
         /// VARIANT_BOOL, so true crosses as -1 and false as 0.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(18)))]
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool IsValid();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool IsConfigItem();
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         IBOItem GetChildItemByName([System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")] [System.Runtime.InteropServices.InAttribute()] BOType BOType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrShortName);
         
@@ -219,10 +219,10 @@ namespace Interop.ObleRo
         /// ReadOnly has only a getter. Adding a setter here would add a vtable slot and shift every
         /// member after it.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(21)))]
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
         bool ReadOnly
         {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(21)))]
+            [System.Runtime.InteropServices.DispIdAttribute(21)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -232,11 +232,11 @@ namespace Interop.ObleRo
         /// raised as a COMException, so callers should catch that instead of checking a return
         /// value.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(22)))]
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Delete();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(23)))]
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Save();
         
@@ -245,7 +245,7 @@ namespace Interop.ObleRo
         /// string or a bool therefore becomes the matching VARIANT type, and a null becomes
         /// VT_EMPTY.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(24)))]
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetAttribute([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object attValue);
         
@@ -254,7 +254,7 @@ namespace Interop.ObleRo
         /// the expected type, and an unset attribute can arrive as null.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(25)))]
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         object GetAttribute([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
         
@@ -262,17 +262,17 @@ namespace Interop.ObleRo
         /// Link attributes take an item interface instead of a VARIANT, which is why they have
         /// their own Set and Get pair instead of going through SetAttribute.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(26)))]
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetLinkAttribute([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IBOItem pNewItemVal);
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(27)))]
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         IBOItem GetLinkAttribute([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(28)))]
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         IBOItem GetItemByGUID([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrGUID);
         
@@ -280,7 +280,7 @@ namespace Interop.ObleRo
         /// All five values are filled by the native side through out parameters. Together they form
         /// the item's identity data, and none of them carries meaning on its own.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(29)))]
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetUniqueIDData(out int pVal1, out int pVal2, out int pVal3, out int pVal4, out int pVal5);
         
@@ -289,12 +289,12 @@ namespace Interop.ObleRo
         /// from 0 to count minus 1 if the list is zero-based, so an index outside the count is
         /// passed on to the native side unchecked.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(31)))]
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         int GetAttributeCount();
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(32)))]
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         string GetAttributeName([System.Runtime.InteropServices.InAttribute()] int lIndex);
         
@@ -302,7 +302,7 @@ namespace Interop.ObleRo
         /// This answers whether an attribute is a link before choosing between GetAttribute and
         /// GetLinkAttribute.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(33)))]
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool IsAttributeLink([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
         
@@ -310,61 +310,61 @@ namespace Interop.ObleRo
         /// Here the DispId attribute comes before the return attribute. The attribute order has no
         /// effect, but the method order does.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(34)))]
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         IBOItemSet GetReferencingItems();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(35)))]
+        [System.Runtime.InteropServices.DispIdAttribute(35)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         IBOItemSet GetReferencedItems();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(36)))]
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
         string LongName
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(36)))]
+            [System.Runtime.InteropServices.DispIdAttribute(36)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(36)))]
+            [System.Runtime.InteropServices.DispIdAttribute(36)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(37)))]
+        [System.Runtime.InteropServices.DispIdAttribute(37)]
         bool IsPredefined
         {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(37)))]
+            [System.Runtime.InteropServices.DispIdAttribute(37)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(38)))]
+        [System.Runtime.InteropServices.DispIdAttribute(38)]
         bool IsRootItem
         {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(38)))]
+            [System.Runtime.InteropServices.DispIdAttribute(38)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(39)))]
+        [System.Runtime.InteropServices.DispIdAttribute(39)]
         IBOItem RootItem
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(39)))]
+            [System.Runtime.InteropServices.DispIdAttribute(39)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(40)))]
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
         IComponentType ParentComponentType
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(40)))]
+            [System.Runtime.InteropServices.DispIdAttribute(40)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -374,50 +374,50 @@ namespace Interop.ObleRo
         /// entries go through CreatePortAssignment and removals through RemovePortAssignment, not
         /// through these sets.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(41)))]
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
         IBOItemSet PortAssignments
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(41)))]
+            [System.Runtime.InteropServices.DispIdAttribute(41)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(42)))]
+        [System.Runtime.InteropServices.DispIdAttribute(42)]
         IBOItemSet PPortAssignments
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(42)))]
+            [System.Runtime.InteropServices.DispIdAttribute(42)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(43)))]
+        [System.Runtime.InteropServices.DispIdAttribute(43)]
         IBOItemSet RPortAssignments
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(43)))]
+            [System.Runtime.InteropServices.DispIdAttribute(43)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(44)))]
+        [System.Runtime.InteropServices.DispIdAttribute(44)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CreatePortAssignment([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IPortPrototype pVal);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(45)))]
+        [System.Runtime.InteropServices.DispIdAttribute(45)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void RemovePortAssignment([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IPortPrototype pVal);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(46)))]
+        [System.Runtime.InteropServices.DispIdAttribute(46)]
         string SwcServiceDependencyUUID
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(46)))]
+            [System.Runtime.InteropServices.DispIdAttribute(46)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(46)))]
+            [System.Runtime.InteropServices.DispIdAttribute(46)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -429,29 +429,29 @@ namespace Interop.ObleRo
         /// interface's members. Their DispIds continue from 73 to match the type library, not from
         /// the previous member.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(73)))]
+        [System.Runtime.InteropServices.DispIdAttribute(73)]
         int DataLengthRequest
         {
             // The length is a 32-bit signed value. The interface places no range limit on it, so
             // any check is done by the native side.
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(73)))]
+            [System.Runtime.InteropServices.DispIdAttribute(73)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(73)))]
+            [System.Runtime.InteropServices.DispIdAttribute(73)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(74)))]
+        [System.Runtime.InteropServices.DispIdAttribute(74)]
         int DataLengthResponse
         {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(74)))]
+            [System.Runtime.InteropServices.DispIdAttribute(74)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(74)))]
+            [System.Runtime.InteropServices.DispIdAttribute(74)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
@@ -461,15 +461,15 @@ namespace Interop.ObleRo
         /// The activation type is a free string in this interface, not an enum, so a wrong spelling
         /// is not rejected here.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(75)))]
+        [System.Runtime.InteropServices.DispIdAttribute(75)]
         string ActivationType
         {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(75)))]
+            [System.Runtime.InteropServices.DispIdAttribute(75)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(75)))]
+            [System.Runtime.InteropServices.DispIdAttribute(75)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -481,14 +481,14 @@ namespace Interop.ObleRo
         /// the length value should not be taken as set, since a 0 cannot tell "unset" apart from
         /// "zero bytes".
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(76)))]
+        [System.Runtime.InteropServices.DispIdAttribute(76)]
         bool DataLengthRequestSpecified
         {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(76)))]
+            [System.Runtime.InteropServices.DispIdAttribute(76)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(76)))]
+            [System.Runtime.InteropServices.DispIdAttribute(76)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
@@ -498,14 +498,14 @@ namespace Interop.ObleRo
         /// DataLengthResponseSpecified is the flag paired with DataLengthResponse, and it follows
         /// the same rule: read the length only when this flag is true.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(77)))]
+        [System.Runtime.InteropServices.DispIdAttribute(77)]
         bool DataLengthResponseSpecified
         {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(77)))]
+            [System.Runtime.InteropServices.DispIdAttribute(77)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(77)))]
+            [System.Runtime.InteropServices.DispIdAttribute(77)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;

@@ -8,7 +8,7 @@ namespace Interop.ObleRo {
     /// inserting or removing members here breaks early-bound callers even if names still match.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("00E5CC78-FF46-4B20-8FE2-4E5C8A693E7F")]
     public interface IECUMUserNeed : Interop.ObleRo.IServiceNeed {
         

@@ -11,7 +11,7 @@ namespace Interop.ObleRo
     /// </summary>
     [ComImport()]
     [GuidAttribute("54585123-2317-45D8-9404-7202DE8DF280")]
-    [TypeLibType((System.Int16)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IFlexRayCluster : Interop.ObleRo.ICluster
     {
         

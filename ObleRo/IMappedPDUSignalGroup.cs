@@ -9,7 +9,7 @@ namespace Interop.ObleRo {
     /// Changing it makes QueryInterface fail for existing objects.
     /// </summary>
     [Guid("57C8BD51-DEC7-4F25-90BB-11171A299C0F")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IMappedPDUSignalGroup : IBOItem {
         

@@ -10,7 +10,7 @@ namespace Interop.ObleRo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("EAAA25F2-68B8-446D-8A54-F932F1250715")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)((System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IOperationPrototype : Interop.ObleRo.IBOItem
     {
         

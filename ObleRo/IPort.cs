@@ -11,7 +11,7 @@ namespace Interop.ObleRo
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("C0FBB7D3-93B4-4E90-80EB-CBFC5E30F473")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)((global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPort : Interop.ObleRo.IBOItem
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace Interop.ObleRo
     /// the type library, so do not reorder, remove or renumber members.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((TypeLibTypeFlags)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("94338CCE-86EF-4BE0-884F-C0A3C3C9ED3C")]
     public interface IRangeTolerance : ITiming
     {

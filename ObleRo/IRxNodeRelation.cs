@@ -8,7 +8,7 @@ namespace Interop.ObleRo
 	/// COM dual interface: calls bind by DispId, so each DispId and the member order must match the
 	/// type library, or late-bound and vtable callers reach the wrong member.
 	/// </summary>
-	[ComImport, Guid("4CED27B6-5025-4570-9B81-A8CF9EBDEE52"), TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))]
+	[ComImport, Guid("4CED27B6-5025-4570-9B81-A8CF9EBDEE52"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IRxNodeRelation : IBOItem
 	{
 		// Properties

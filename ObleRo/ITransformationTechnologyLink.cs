@@ -11,7 +11,7 @@ namespace Interop.ObleRo
     /// </summary>
     [ComImport]
     [Guid("4C5E6F31-A166-460A-BE9A-C5BA2F031623")]
-    [TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ITransformationTechnologyLink : IBOItem
     {
         /// <summary>
@@ -217,7 +217,7 @@ namespace Interop.ObleRo
     /// used for early-bound calls.
     /// </summary>
     [Guid("6977ADCF-EF28-49D7-8A59-7694B71FF4C1")]
-    [TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface ITransformationUser
     {

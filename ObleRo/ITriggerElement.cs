@@ -10,7 +10,7 @@ namespace Interop.ObleRo
     /// </summary>
     [ComImport]
     [Guid("00118D7B-9B7A-44D5-86A9-CF503F6691FE")]
-    [TypeLibType(((TypeLibTypeFlags)((TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ITriggerElement : IBOItem
     {
         /// <summary>

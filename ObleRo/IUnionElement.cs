@@ -18,9 +18,9 @@ namespace Interop.ObleRo
         /// The property and its accessors carry the same DispId, because IDispatch callers address
         /// the property as one member.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         Interop.ObleRo.IBOServer BOServer {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(1)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -30,23 +30,23 @@ namespace Interop.ObleRo
         /// Read-only property. It has no setter, so the identifier cannot be assigned through this
         /// interface.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         string GUID {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(2)))]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         string Name {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(3)))]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             // The setter reuses DispId 3. IDispatch tells a get from a put by its invoke flags,
             // not by a separate id.
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(3)))]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -57,9 +57,9 @@ namespace Interop.ObleRo
         /// DispIds are not contiguous in this interface. Numbering follows the type library, so a
         /// member keeps its id even where neighbouring ids are absent.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         string OrgName {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(4)))]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -70,21 +70,21 @@ namespace Interop.ObleRo
         /// alias name for tools and does not change marshaling.
         /// </summary>
         [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         Interop.ObleRo.BOType Type {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(5)))]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(8)))]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
         string ShortName {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(8)))]
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(8)))]
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -95,24 +95,24 @@ namespace Interop.ObleRo
         /// The type library exposes this as a parameterized property. C# maps that to an indexer,
         /// keyed by BOType.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.IndexerNameAttribute("ChildItems")]
         Interop.ObleRo.IBOItemSet this[[System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")] Interop.ObleRo.BOType BOType] {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(9)))]
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         Interop.ObleRo.IBOItem ParentItem {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(10)))]
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             // ParentItem is settable: assigning an interface pointer here hands the item to the
             // COM object as its new parent.
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(10)))]
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -123,17 +123,17 @@ namespace Interop.ObleRo
         /// Config and ParentConfig are get-only and return the base item interface. Callers must
         /// cast to a more specific interface, which performs a QueryInterface.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         Interop.ObleRo.IBOItem Config {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(11)))]
+            [System.Runtime.InteropServices.DispIdAttribute(11)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         Interop.ObleRo.IBOItem ParentConfig {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(12)))]
+            [System.Runtime.InteropServices.DispIdAttribute(12)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -144,32 +144,32 @@ namespace Interop.ObleRo
         /// BOType. DispId 13 through 16 share this signature, so the positions must not be swapped.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(13)))]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Interop.ObleRo.IBOItemSet GetLinkedItems([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")] Interop.ObleRo.BOType BOType);
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(14)))]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Interop.ObleRo.IBOItemSet GetContainerItems([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")] Interop.ObleRo.BOType BOType);
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(15)))]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Interop.ObleRo.IBOItemSet GetLinkedConfigs([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")] Interop.ObleRo.BOType BOType);
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(16)))]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Interop.ObleRo.IBOItemSet GetContainerConfigs([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSubListName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")] Interop.ObleRo.BOType BOType);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(17)))]
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
         string Description {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(17)))]
+            [System.Runtime.InteropServices.DispIdAttribute(17)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(17)))]
+            [System.Runtime.InteropServices.DispIdAttribute(17)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -180,11 +180,11 @@ namespace Interop.ObleRo
         /// A COM VARIANT_BOOL or BOOL result is converted to a managed bool by the marshaler, as
         /// declared here with no explicit MarshalAs.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(18)))]
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsValid();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(19)))]
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsConfigItem();
         
@@ -193,13 +193,13 @@ namespace Interop.ObleRo
         /// first, then the short name.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(20)))]
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Interop.ObleRo.IBOItem GetChildItemByName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.BOType")] Interop.ObleRo.BOType BOType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrShortName);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(21)))]
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
         bool ReadOnly {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(21)))]
+            [System.Runtime.InteropServices.DispIdAttribute(21)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -208,11 +208,11 @@ namespace Interop.ObleRo
         /// After Delete the wrapper still exists on the managed side. Further calls go to the COM
         /// object, which decides how to respond.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(22)))]
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Delete();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(23)))]
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Save();
         
@@ -220,7 +220,7 @@ namespace Interop.ObleRo
         /// attValue is marshaled as UnmanagedType.Struct, meaning a VARIANT. The managed object's
         /// runtime type decides the VARIANT type sent.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(24)))]
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetAttribute([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object attValue);
         
@@ -229,7 +229,7 @@ namespace Interop.ObleRo
         /// the result.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(25)))]
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         object GetAttribute([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
         
@@ -237,17 +237,17 @@ namespace Interop.ObleRo
         /// Link attributes take an item interface instead of a VARIANT. They are set through this
         /// member, separately from SetAttribute.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(26)))]
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetLinkAttribute([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.ObleRo.IBOItem pNewItemVal);
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(27)))]
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Interop.ObleRo.IBOItem GetLinkAttribute([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(28)))]
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Interop.ObleRo.IBOItem GetItemByGUID([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrGUID);
         
@@ -255,7 +255,7 @@ namespace Interop.ObleRo
         /// Five out integers are returned by reference in one call. All five are written by the
         /// callee, and none is read on entry.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(29)))]
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetUniqueIDData(out int pVal1, out int pVal2, out int pVal3, out int pVal4, out int pVal5);
         
@@ -263,7 +263,7 @@ namespace Interop.ObleRo
         /// The count pairs with GetAttributeName, which takes an index. Callers are expected to
         /// iterate using this count.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(31)))]
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int GetAttributeCount();
         
@@ -272,7 +272,7 @@ namespace Interop.ObleRo
         /// to a managed string.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(32)))]
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetAttributeName([System.Runtime.InteropServices.InAttribute()] int lIndex);
         
@@ -280,50 +280,50 @@ namespace Interop.ObleRo
         /// Tells whether the named attribute is a link, in which case it is read through
         /// GetLinkAttribute instead of GetAttribute.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(33)))]
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsAttributeLink([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAttributeName);
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(34)))]
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Interop.ObleRo.IBOItemSet GetReferencingItems();
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(35)))]
+        [System.Runtime.InteropServices.DispIdAttribute(35)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Interop.ObleRo.IBOItemSet GetReferencedItems();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(36)))]
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
         string LongName {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(36)))]
+            [System.Runtime.InteropServices.DispIdAttribute(36)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(36)))]
+            [System.Runtime.InteropServices.DispIdAttribute(36)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(37)))]
+        [System.Runtime.InteropServices.DispIdAttribute(37)]
         bool IsPredefined {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(37)))]
+            [System.Runtime.InteropServices.DispIdAttribute(37)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(38)))]
+        [System.Runtime.InteropServices.DispIdAttribute(38)]
         bool IsRootItem {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(38)))]
+            [System.Runtime.InteropServices.DispIdAttribute(38)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(39)))]
+        [System.Runtime.InteropServices.DispIdAttribute(39)]
         Interop.ObleRo.IBOItem RootItem {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(39)))]
+            [System.Runtime.InteropServices.DispIdAttribute(39)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -332,12 +332,12 @@ namespace Interop.ObleRo
         /// <summary>
         /// OrderIndex is a settable 32-bit integer, passed by value. Its accessors share DispId 40.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(40)))]
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
         int OrderIndex {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(40)))]
+            [System.Runtime.InteropServices.DispIdAttribute(40)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(40)))]
+            [System.Runtime.InteropServices.DispIdAttribute(40)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
@@ -348,16 +348,16 @@ namespace Interop.ObleRo
         /// members in the vtable, so their order also fixes their slots.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(41)))]
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Interop.ObleRo.IDataType GetPlainDataType();
         
         /// <summary>
         /// Returns the union that contains this element, as the IUnion interface.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(43)))]
+        [System.Runtime.InteropServices.DispIdAttribute(43)]
         Interop.ObleRo.IUnion Union {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(43)))]
+            [System.Runtime.InteropServices.DispIdAttribute(43)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -368,12 +368,12 @@ namespace Interop.ObleRo
         /// through separate calls. They occupy consecutive vtable slots in this order.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(44)))]
+        [System.Runtime.InteropServices.DispIdAttribute(44)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Interop.ObleRo.IDataType GetUltimateDataType();
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(45)))]
+        [System.Runtime.InteropServices.DispIdAttribute(45)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Interop.ObleRo.IDataType GetReferencedDataType();
         
@@ -382,15 +382,15 @@ namespace Interop.ObleRo
         /// share DispId 50.
         /// </summary>
         [System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.DVDynArraySizeHandling")]
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(50)))]
+        [System.Runtime.InteropServices.DispIdAttribute(50)]
         Interop.ObleRo.DVDynArraySizeHandling DynamicArraySizeHandling {
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(50)))]
+            [System.Runtime.InteropServices.DispIdAttribute(50)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.DVDynArraySizeHandling")]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             // The setter passes the enum value in only. Assigning a value not defined in the enum
             // is not rejected by the marshaler.
-            [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(50)))]
+            [System.Runtime.InteropServices.DispIdAttribute(50)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.ComAliasNameAttribute("Interop.ObleRo.DVDynArraySizeHandling")]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
