@@ -8,7 +8,7 @@ namespace Interop.ObleRo
     /// bind either through the vtable or late through IDispatch by DispId.
     /// </summary>
     [ComImport]
-    [TypeLibType(0x1040), Guid("4A9D0A3C-8E1F-4788-B613-311B03AADC95")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("4A9D0A3C-8E1F-4788-B613-311B03AADC95")]
     public interface IAttrValue : IBOItem
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace Interop.ObleRo
 	/// must match the type library exactly. Adding, removing or reordering members shifts every
 	/// later slot and makes calls land on the wrong native method.
 	/// </summary>
-	[TypeLibType(((short)(4160)))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("247AFF42-ECB5-425F-9E41-7E4CFD806E4B")]
 	[ComImport()]
 	public interface IAxisApp : Interop.ObleRo.IBOItem

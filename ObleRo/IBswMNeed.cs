@@ -13,7 +13,7 @@ namespace Interop.ObleRo
     /// managed interface's slots do not carry over from its base. Reordering, inserting or removing
     /// a member would call the wrong native method without any error.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("07A8D25D-8CC9-430F-8440-0ACC6A28AC74")]
     [ComImport()]
     public interface IBswMNeed : IServiceNeed

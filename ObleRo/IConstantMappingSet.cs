@@ -6,7 +6,7 @@ namespace Interop.ObleRo
 
     /// <summary>IConstantMappingSet Interface</summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("161BB98B-4857-48CB-B19C-C7C380234ACA")]
     public interface IConstantMappingSet :IBOItem
     {

@@ -11,7 +11,7 @@ namespace Interop.ObleRo
     /// are redeclared here so that each vtable slot keeps its place. Inserting, removing or
     /// reordering any member shifts every later slot, and calls then reach the wrong native method.
     /// </summary>
-    [ComImport, Guid("5C4E3B35-E591-4A7E-926E-DDDA2E37478B"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("5C4E3B35-E591-4A7E-926E-DDDA2E37478B"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDataReceptionTrigger : IPortEventTrigger
     {
         /// <summary>

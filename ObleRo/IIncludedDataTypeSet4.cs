@@ -9,7 +9,7 @@ namespace Interop.ObleRo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("FDB95D2B-651C-486C-9736-B571FB6F876A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4112))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface IIncludedDataTypeSet4 : IBOItem
     {
         

@@ -13,7 +13,7 @@ namespace Interop.ObleRo
     /// </summary>
     [ComImport()]
     [Guid("0FA93CC1-C572-4A3A-A676-B53C6608D119")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ILINSporadicFrame : Interop.ObleRo.IFrame
     {
         

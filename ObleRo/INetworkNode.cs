@@ -10,7 +10,7 @@ namespace Interop.ObleRo {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("2569A40A-838B-4AC2-9D69-F8CD6C691564")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface INetworkNode : Interop.ObleRo.IBOItem {
         
         /// <summary>

@@ -17,7 +17,7 @@ namespace Interop.ObleRo
     /// </summary>
     [ComImport()]
     [Guid("D8332ACD-4B16-4B61-B2CC-729EAADDB105")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface INvBlockDataPrototype : IBOItem
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace Interop.ObleRo
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("C9244FEE-B538-49F5-8F4B-171CBB750AE6")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface INvBlockSw : IAtomic
     {
         

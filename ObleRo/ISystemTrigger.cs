@@ -9,7 +9,7 @@ namespace Interop.ObleRo
 	/// runtime, so each DispId and the member order in this declaration must match the type
 	/// library. Reordering or renumbering calls the wrong native slot.
 	/// </summary>
-	[ComImport, TypeLibType((short)0x1040), Guid("C7361AAC-FC7E-41AE-9F47-892C10995F4C")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("C7361AAC-FC7E-41AE-9F47-892C10995F4C")]
 	public interface ISystemTrigger : ITimingTrigger
 	{
 		[DispId(1)]

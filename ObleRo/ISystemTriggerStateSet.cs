@@ -9,7 +9,7 @@ namespace Interop.ObleRo
 	/// COM collection of DVSystemState values. It is enumerable from C# through the custom
 	/// marshaler on GetEnumerator.
 	/// </summary>
-	[ComImport, TypeLibType((short)0x1040), Guid("3A9F37C0-39D7-4F59-91F7-5183E3427E84")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("3A9F37C0-39D7-4F59-91F7-5183E3427E84")]
 	public interface ISystemTriggerStateSet : IEnumerable
 	{
 		[DispId(1)]

@@ -8,7 +8,7 @@ namespace Interop.ObleRo
     /// </summary>
     [ComImport()]
     [Guid("2DF0F51B-EF09-4F02-B5CC-8B1C28BFB97A")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ITriggerPortInterface : IPortInterface
     {
         /// <summary>

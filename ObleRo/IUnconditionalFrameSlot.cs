@@ -12,7 +12,7 @@ namespace Interop.ObleRo
     /// members by DispId, not by slot.
     /// </summary>
     [Guid("8E9A2DBF-BA21-4631-A53E-E6F30F408972")]
-    [ComImport, TypeLibType((short) 0x1040)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IUnconditionalFrameSlot : IFrameSlot
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace Interop.ObleRo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("BFA336EF-33E0-44F6-9313-8E9DE4C881E6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4160))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IUnionElement : Interop.ObleRo.IBOItem {
         
         /// <summary>

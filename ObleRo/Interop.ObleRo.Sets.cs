@@ -12,7 +12,7 @@ namespace Interop.ObleRo
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("4CA63FA6-940E-49B3-851E-390C56913F0F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IBOItemSet
     {
         
@@ -94,7 +94,7 @@ namespace Interop.ObleRo
     /// VARIANT, so the kinds of values accepted depend on the native side.
     /// </summary>
     [Guid("8EF75553-C315-40CD-898A-AAEB8C0DA7CF")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IVARIANTSet
     {
