@@ -87,7 +87,6 @@ namespace Interop.DVGenAPILib
 
         private void Init()
         {
-            IConnectionPoint point = null;
             // This is the interface ID of the event interface that the container is asked to
             // source.
             Guid riid = new Guid(new byte[] { 
@@ -95,8 +94,7 @@ namespace Interop.DVGenAPILib
              });
             // FindConnectionPoint fails with a COM error if the container does not source this
             // interface. In that case the sink list is never created.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             // The sink list is created only here, which is why removal treats a null list as
             // "nothing subscribed".
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

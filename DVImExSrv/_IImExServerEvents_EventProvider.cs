@@ -17,7 +17,6 @@ namespace Interop.DVImExSrv
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             Guid eventsGuid = new Guid(new byte[]
 			{
 				165,
@@ -39,8 +38,7 @@ namespace Interop.DVImExSrv
 			});
             // The GUID identifies the event interface, and it must match the one the server
             // exposes or no connection point is found.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            this.m_ConnectionPoint = connectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

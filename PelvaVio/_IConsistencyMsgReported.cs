@@ -118,7 +118,7 @@ namespace Interop.PelvaVio
 				for (int i = 0; i < numSinkHelpers; i++)
 				{
 					Interop.PelvaVio._IConsistencyMsgReported_SinkHelper oSink = (Interop.PelvaVio._IConsistencyMsgReported_SinkHelper)m_aEventSinkHelpers[i];
-					if ((oSink.m_ConsistencyMsgReportedDelegate != null) && (((System.Delegate)oSink.m_ConsistencyMsgReportedDelegate).Equals(pHandler)))
+					if ((oSink.m_ConsistencyMsgReportedDelegate != null) && (oSink.m_ConsistencyMsgReportedDelegate.Equals(pHandler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -151,10 +151,8 @@ namespace Interop.PelvaVio
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint foundCP = null;
 			System.Guid tmpGUID = new Guid(new byte[] { 116, 3, 146, 214, 70, 226, 83, 70, 139, 186, 67, 190, 153, 66, 10, 57 });
-			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpGUID, out foundCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)foundCP;
+			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpGUID, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 			return;
 		}
