@@ -94,14 +94,12 @@ namespace Interop.DVModelServiceAPILib
 		{
         // The connection point is looked up only on first subscription, or again after the last
         // handler is removed. An unused provider therefore never touches the COM container.
-        System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
         // Initialize GUID
-        System.Guid CLSID_IEventSource = new System.Guid(new byte[] { 0xe4,0xf3,0x6d,0x61, 0x04, 0x94,0xdd, 0x41, 0x8e, 0xa5, 0x85, 0xff, 0xea, 0xa3, 0xff, 0x70} );
+        System.Guid IID_IEventSource = new System.Guid(new byte[] { 0xe4,0xf3,0x6d,0x61, 0x04, 0x94,0xdd, 0x41, 0x8e, 0xa5, 0x85, 0xff, 0xea, 0xa3, 0xff, 0x70} );
 
-        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref CLSID_IEventSource, out tmp);
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_IEventSource, out m_ConnectionPoint);
         // Advise and Unadvise are always called on this one connection point. It is released in
         // remove_* when the last sink goes, or by the finalizer.
-        m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
 			// A fresh list is created each time Init runs, because remove_* sets the list to null
 			// together with the connection point.
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -443,13 +441,11 @@ namespace Interop.DVModelServiceAPILib
 		/// </summary>
 		private void Init()
 		{
-        System.Runtime.InteropServices.ComTypes.IConnectionPoint		tmp = null;
         // Initialize GUID
-        System.Guid CLSID_IProgressEventSender = new System.Guid(new byte[] { 0x39,0x95,0xe3,0x27, 0x3d, 0x60,0xfd, 0x4e, 0xbd, 0x9a, 0x40, 0x97, 0x42, 0x98, 0x10, 0x3f} );
+        System.Guid IID_IProgressEventSender = new System.Guid(new byte[] { 0x39,0x95,0xe3,0x27, 0x3d, 0x60,0xfd, 0x4e, 0xbd, 0x9a, 0x40, 0x97, 0x42, 0x98, 0x10, 0x3f} );
 
-        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref CLSID_IProgressEventSender, out tmp);
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_IProgressEventSender, out m_ConnectionPoint);
         // All three progress events share this one connection point and one sink list.
-        m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
     
