@@ -97,9 +97,9 @@ namespace Interop.DVModelServiceAPILib
         // Initialize GUID
         System.Guid IID_IEventSource = new System.Guid(new byte[] { 0xe4,0xf3,0x6d,0x61, 0x04, 0x94,0xdd, 0x41, 0x8e, 0xa5, 0x85, 0xff, 0xea, 0xa3, 0xff, 0x70} );
 
-        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_IEventSource, out m_ConnectionPoint);
         // Advise and Unadvise are always called on this one connection point. It is released in
         // remove_* when the last sink goes, or by the finalizer.
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_IEventSource, out m_ConnectionPoint);
 			// A fresh list is created each time Init runs, because remove_* sets the list to null
 			// together with the connection point.
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
